@@ -11,7 +11,7 @@ namespace MelneNix
     public partial class Main : Form
     {
         
-        public static MySqlConnection con = new MySqlConnection("Server=203.0.113.10;Port=3306;Database=activation_db;Uid=<db-user>;Pwd=<db-password>;");
+        public static MySqlConnection con = new MySqlConnection(Properties.Settings.Default.ActivationServer);
         public static MySqlCommand cmd = new MySqlCommand();
         public static MySqlDataReader dtr;
         public Point mouseLocation;

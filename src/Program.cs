@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 using System.Data.SQLite;
 
@@ -17,7 +18,22 @@ namespace MelneNix
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            con.Open();
+            CreateDatabase();
             Application.Run(new Main());
+        }
+
+        /// <summary>
+        /// Creates the tables and first rows from schema.sql where the database is still empty.
+        /// </summary>
+        internal static void CreateDatabase()
+        {
+            cmd.CommandText = "select count(*) from sqlite_master";
+            if (Convert.ToInt32(cmd.ExecuteScalar()) == 0)
+            {
+                cmd.CommandText = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "schema.sql"));
+                cmd.ExecuteNonQuery();
+            }
         }
     }
 }

@@ -5,8 +5,6 @@ using System.Data.SQLite;
 using System.Drawing.Drawing2D;
 using System.IO;
 using Telerik.WinControls;
-using Telerik.WinControls.Data;
-using Telerik.WinControls.Layouts;
 namespace MelneNix
 {
     public partial class StudentEdit : Form {

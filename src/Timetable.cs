@@ -1,4 +1,3 @@
-using MelneNix.Components;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

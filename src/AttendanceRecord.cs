@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace MelneNix
+{
+    public class AttendanceRecord : Form
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace MelneNix
+{
+    partial class Profile
+    {
+        private void InitializeComponent() { }
+    }
+}

@@ -1,0 +1,7 @@
+namespace MelneNix
+{
+    partial class SmsSetting
+    {
+        private void InitializeComponent() { }
+    }
+}

@@ -1,0 +1,7 @@
+namespace MelneNix
+{
+    partial class StudentEdit
+    {
+        private void InitializeComponent() { }
+    }
+}

@@ -1,0 +1,7 @@
+namespace MelneNix
+{
+    partial class StudentFeeRecord
+    {
+        private void InitializeComponent() { }
+    }
+}

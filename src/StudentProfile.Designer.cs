@@ -1,0 +1,7 @@
+namespace MelneNix
+{
+    partial class StudentProfile
+    {
+        private void InitializeComponent() { }
+    }
+}
