@@ -204,6 +204,14 @@ namespace MelneNix
         }
         private void btnPrint_Click(object sender, EventArgs e)
         {
+            PrintRecords(rgvRecords, "StudentWiseFeeRecords.pdf");
+        }
+        /// <summary>
+        /// Writes the grid to the named PDF and prints it; DatewiseRecord and ClassWiseRecord print
+        /// their grids through here too.
+        /// </summary>
+        internal static void PrintRecords(DataGridView rgvRecords, string file)
+        {
             iTextSharp.text.Font columnFont = FontFactory.GetFont("Arial", 10);
             iTextSharp.text.Font cellFont = FontFactory.GetFont("Arial", 9);
             // One PDF column per grid column. PdfPTable wraps cells into rows by this count, so
@@ -227,14 +235,14 @@ namespace MelneNix
                     pdfTable.AddCell(new Paragraph(cell.Value.ToString(), cellFont));
                 }
             }
-            // Fixed folder and file name. FileMode.Create overwrites the previous printout each
-            // time.
+            // Fixed folder, one file per screen. FileMode.Create overwrites the previous printout
+            // each time.
             string _path = @"C:\StudentRecords\";
             if (!Directory.Exists(_path))
             {
                 Directory.CreateDirectory(_path);
             }
-            using (FileStream stream = new FileStream(_path + "StudentWiseFeeRecords.pdf", FileMode.Create))
+            using (FileStream stream = new FileStream(_path + file, FileMode.Create))
             {
                 // A4 turned to landscape, with 5-point margins on every side.
                 Document pdfDoc = new Document(PageSize.A4.Rotate(), 5f, 5f, 5f, 5f);
@@ -247,7 +255,7 @@ namespace MelneNix
                 stream.Close();
             }
             Spire.Pdf.PdfDocument document = new Spire.Pdf.PdfDocument();
-            document.LoadFromFile(@"C:\StudentRecords\StudentWiseFeeRecords.pdf");
+            document.LoadFromFile(_path + file);
             // The page range offered runs from 1 to the PDF's page count. The chosen range and
             // printer are copied to the Spire document before printing.
             PrintDialog printDialog = new PrintDialog();
