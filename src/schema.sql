@@ -34,4 +34,5 @@ INSERT INTO user VALUES('admin');
 INSERT INTO acdyear VALUES('2026-2027');
 INSERT INTO dacdyear VALUES('2026-2027');
 INSERT INTO sms VALUES('', '', '', '');
+INSERT INTO smstype VALUES('GATEWAY SMS');
 INSERT INTO xencrypt VALUES('', '');
