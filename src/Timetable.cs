@@ -274,12 +274,10 @@ namespace MelneNix
             if (lstTNames.SelectedIndex >= 0 && lstTCat.SelectedIndex >= 0)
             {
                 // Splits the "date - time" text that LoadTNames built: everything before the first
-                // " - " is the date, and the last 8 characters are the time. Example: "Monday,
-                // March 4, 2024 - 10:30 AM" gives "Monday, March 4, 2024" and "10:30 AM". A
-                // shorter time string such as "9:05 AM" (7 chars) pulls one date character in, and
-                // Trim drops only the space.
+                // " - " is the date, and everything after it is the time. Example: "Monday,
+                // March 4, 2024 - 10:30 AM" gives "Monday, March 4, 2024" and "10:30 AM".
                 string datea = lstTDate.SelectedItem.Text.ToString().Remove(lstTDate.SelectedItem.Text.ToString().IndexOf(" - ")).Trim();
-                string timea = lstTDate.SelectedItem.Text.ToString().Remove(0, lstTDate.SelectedItem.Text.ToString().Length - 8).Trim();
+                string timea = lstTDate.SelectedItem.Text.ToString().Remove(0, lstTDate.SelectedItem.Text.ToString().IndexOf(" - ") + 3).Trim();
                 Bitmap bmp = new Bitmap(this.ClientRectangle.Width, this.ClientRectangle.Height);
                 using (Graphics g = Graphics.FromImage(bmp))   //take screenshot
                 {
@@ -315,7 +313,7 @@ namespace MelneNix
                 // edit handler reads SelectedItem.Text, so the two must yield the same text for
                 // the delete to match the row.
                 string datea = lstTDate.SelectedItem.ToString().Remove(lstTDate.SelectedItem.ToString().IndexOf(" - ")).Trim();
-                string timea = lstTDate.SelectedItem.ToString().Remove(0, lstTDate.SelectedItem.ToString().Length - 8).Trim();
+                string timea = lstTDate.SelectedItem.ToString().Remove(0, lstTDate.SelectedItem.ToString().IndexOf(" - ") + 3).Trim();
                 // The row is matched on every stored column, including the date and time text
                 // parsed back from the list, so that text has to equal what the insert wrote
                 // character for character or nothing is deleted.
