@@ -26,8 +26,9 @@ namespace MelneNix
         {
             InitializeComponent();
 
-            // Opens the study certificate screen as the initial tab.
-            btnStudyCer.PerformClick();
+            // Opens the study certificate screen as the initial tab. PerformClick does nothing
+            // while the form is not yet shown, so the handler is called directly.
+            btnStudyCer_Click(btnStudyCer, EventArgs.Empty);
         }
 
         private void Records_Paint(object sender, PaintEventArgs e)

@@ -113,6 +113,8 @@ namespace MelneNix
 
         private void btnPrint_Click(object sender, EventArgs e)
         {
+            // Stages the chosen student's marks in studentmarks for the printout.
+            Marks();
             MarksPrint exe = new MarksPrint();
             exe.ShowDialog(this);
             // ShowDialog blocks until the printout closes, so the temporary rows are available to

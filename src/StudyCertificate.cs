@@ -128,7 +128,7 @@ namespace MelneNix
         {
             // On failure every check below runs, so several messages can appear in a row and focus
             // ends on the last empty text box.
-            if (ddwStuClass.SelectedIndex >= 0 && ddwStudent.SelectedIndex >= 0 && !String.IsNullOrWhiteSpace(txtClasses.Text) && !String.IsNullOrWhiteSpace(txtAcdYear.Text) && ddwSatisfied.SelectedIndex >= 0 && !String.IsNullOrWhiteSpace(txtPlace.Text))
+            if (ddwStuClass.SelectedIndex >= 0 && ddwStudent.SelectedIndex >= 0 && !String.IsNullOrWhiteSpace(txtClasses.Text) && txtAcdYear.MaskCompleted && ddwSatisfied.SelectedIndex >= 0 && !String.IsNullOrWhiteSpace(txtPlace.Text))
             {
                 // The birth date is split by position, so dob must be at least ten characters
                 // long, with a two-digit day and month first. For example, "25/12/2009" gives sum
@@ -198,7 +198,7 @@ namespace MelneNix
                     MessageBox.Show("Please enter a field classes.");
                     txtClasses.Select();
                 }
-                if (String.IsNullOrWhiteSpace(txtAcdYear.Text))
+                if (!txtAcdYear.MaskCompleted)
                 {
                     MessageBox.Show("Please enter a field academic year.");
                     txtAcdYear.Select();
