@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace MelneNix
@@ -12,6 +13,9 @@ namespace MelneNix
     {
         public static void SetCue(TextBox box, string cue)
         {
+            // A new cue for the same box replaces the old one (StudentEdit switches "No" to "Yes").
+            foreach (Label old in box.Controls.OfType<Label>().ToArray())
+                box.Controls.Remove(old);
             var label = new Label
             {
                 Text = cue,

@@ -35,6 +35,14 @@ namespace MelneNix
             this.txtMessage = new System.Windows.Forms.TextBox();
             this.dgvStudents = new System.Windows.Forms.DataGridView();
             this.btnExport = new System.Windows.Forms.Button();
+            this.colANo = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colStudent = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colAdhar = new System.Windows.Forms.DataGridViewImageColumn();
+            this.colDob = new System.Windows.Forms.DataGridViewImageColumn();
+            this.colTC = new System.Windows.Forms.DataGridViewImageColumn();
+            this.colRation = new System.Windows.Forms.DataGridViewImageColumn();
+            this.colCaste = new System.Windows.Forms.DataGridViewImageColumn();
+            this.colIncome = new System.Windows.Forms.DataGridViewImageColumn();
             this.btnUpdate = new System.Windows.Forms.Button();
             this.printDocument1 = new System.Drawing.Printing.PrintDocument();
             this.printPreviewDialog1 = new System.Windows.Forms.PrintPreviewDialog();
@@ -117,6 +125,16 @@ namespace MelneNix
             dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
             this.dgvStudents.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
             this.dgvStudents.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            // The columns are laid out here because Mono does not generate columns for byte[] fields.
+            this.dgvStudents.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.colANo,
+            this.colStudent,
+            this.colAdhar,
+            this.colDob,
+            this.colTC,
+            this.colRation,
+            this.colCaste,
+            this.colIncome});
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle2.BackColor = System.Drawing.Color.White;
             dataGridViewCellStyle2.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -142,9 +160,72 @@ namespace MelneNix
             this.dgvStudents.Size = new System.Drawing.Size(715, 373);
             this.dgvStudents.TabIndex = 34;
             this.dgvStudents.TabStop = false;
+            this.dgvStudents.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dgvStudents_CellFormatting);
             this.dgvStudents.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvStudents_CellClick);
             this.dgvStudents.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvStudents_CellDoubleClick);
             this.dgvStudents.Paint += new System.Windows.Forms.PaintEventHandler(this.dgvStudents_Paint);
+            // 
+            // colANo
+            // 
+            this.colANo.DataPropertyName = "A.No";
+            this.colANo.HeaderText = "A.No";
+            this.colANo.Name = "A.No";
+            this.colANo.ReadOnly = true;
+            // 
+            // colStudent
+            // 
+            this.colStudent.DataPropertyName = "Student";
+            this.colStudent.HeaderText = "Student";
+            this.colStudent.Name = "Student";
+            this.colStudent.ReadOnly = true;
+            // 
+            // colAdhar
+            // 
+            this.colAdhar.DataPropertyName = "Adhar";
+            this.colAdhar.HeaderText = "Adhar";
+            this.colAdhar.ImageLayout = System.Windows.Forms.DataGridViewImageCellLayout.Zoom;
+            this.colAdhar.Name = "Adhar";
+            this.colAdhar.ReadOnly = true;
+            // 
+            // colDob
+            // 
+            this.colDob.DataPropertyName = "Dob";
+            this.colDob.HeaderText = "Dob";
+            this.colDob.ImageLayout = System.Windows.Forms.DataGridViewImageCellLayout.Zoom;
+            this.colDob.Name = "Dob";
+            this.colDob.ReadOnly = true;
+            // 
+            // colTC
+            // 
+            this.colTC.DataPropertyName = "TC";
+            this.colTC.HeaderText = "TC";
+            this.colTC.ImageLayout = System.Windows.Forms.DataGridViewImageCellLayout.Zoom;
+            this.colTC.Name = "TC";
+            this.colTC.ReadOnly = true;
+            // 
+            // colRation
+            // 
+            this.colRation.DataPropertyName = "Ration";
+            this.colRation.HeaderText = "Ration";
+            this.colRation.ImageLayout = System.Windows.Forms.DataGridViewImageCellLayout.Zoom;
+            this.colRation.Name = "Ration";
+            this.colRation.ReadOnly = true;
+            // 
+            // colCaste
+            // 
+            this.colCaste.DataPropertyName = "Caste";
+            this.colCaste.HeaderText = "Caste";
+            this.colCaste.ImageLayout = System.Windows.Forms.DataGridViewImageCellLayout.Zoom;
+            this.colCaste.Name = "Caste";
+            this.colCaste.ReadOnly = true;
+            // 
+            // colIncome
+            // 
+            this.colIncome.DataPropertyName = "Income";
+            this.colIncome.HeaderText = "Income";
+            this.colIncome.ImageLayout = System.Windows.Forms.DataGridViewImageCellLayout.Zoom;
+            this.colIncome.Name = "Income";
+            this.colIncome.ReadOnly = true;
             // 
             // btnExport
             // 
@@ -226,6 +307,14 @@ namespace MelneNix
         private System.Windows.Forms.DataGridView dgvStudents;
         private System.Windows.Forms.Button btnExport;
         private System.Windows.Forms.Button btnUpdate;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colANo;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colStudent;
+        private System.Windows.Forms.DataGridViewImageColumn colAdhar;
+        private System.Windows.Forms.DataGridViewImageColumn colDob;
+        private System.Windows.Forms.DataGridViewImageColumn colTC;
+        private System.Windows.Forms.DataGridViewImageColumn colRation;
+        private System.Windows.Forms.DataGridViewImageColumn colCaste;
+        private System.Windows.Forms.DataGridViewImageColumn colIncome;
         private System.Drawing.Printing.PrintDocument printDocument1;
         private System.Windows.Forms.PrintPreviewDialog printPreviewDialog1;
         private System.Windows.Forms.PrintDialog printDialog1;

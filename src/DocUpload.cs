@@ -144,6 +144,16 @@ namespace MelneNix
             dgvStudents.Columns["Income"].DefaultCellStyle.NullValue = null;
         }
 
+        private void dgvStudents_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            // Mono's image cells cannot convert DBNull, so an empty document is shown blank here.
+            if (e.Value == DBNull.Value)
+            {
+                e.Value = null;
+                e.FormattingApplied = true;
+            }
+        }
+
         private void AutoGenerateAge()
         {
 
@@ -240,6 +250,7 @@ namespace MelneNix
 
         private void LoadImages()
         {
+            adh = dob = tc = rat = cas = inc = null;
             if (dgvStudents.CurrentRow.Cells["Adhar"].Value != DBNull.Value)
                 adh = (byte[])dgvStudents.CurrentRow.Cells["Adhar"].Value;
             if (dgvStudents.CurrentRow.Cells["Dob"].Value != DBNull.Value)
@@ -273,6 +284,8 @@ namespace MelneNix
             // The shared command becomes the adapter's UpdateCommand. da.Update then runs it only
             // for rows in dt whose state is Modified.
             da.UpdateCommand = Program.cmd;
+            // A value set in a bound cell stays a proposed edit until the row's edit is ended.
+            BindingContext[dt].EndCurrentEdit();
             da.Update(dt);
         }
 
@@ -338,6 +351,12 @@ namespace MelneNix
         /// Spire.PDF using the page range chosen in the dialog.
         /// </summary>
         private void btnExport_Click(object sender, EventArgs e)
+        {
+            ExportPrint(dgvStudents);
+        }
+
+        // Moles' EXPORT & PRINT runs the same export on its own grid.
+        internal static void ExportPrint(DataGridView dgvStudents)
         {
             iTextSharp.text.Font headerFont = iTextSharp.text.FontFactory.GetFont("Segoe UI", 8);
             iTextSharp.text.Font rowFont = iTextSharp.text.FontFactory.GetFont("Segoe UI", 7);

@@ -111,6 +111,9 @@ namespace MelneNix
         public StudentEdit(string admNo){
             InitializeComponent();
             admno = admNo;
+            // A null admission number is a new student (the Students screen): no exit, but RESET.
+            btnExit.Visible = admno != null;
+            btnReset.Visible = admno == null;
             SetNullTexts();
             PanelsBorder();
             Classes();
@@ -186,14 +189,6 @@ namespace MelneNix
         }
 
         void LoadStudent() {
-            Program.cmd.CommandText = "select * from groups where acdyear = @acdyear";
-            Program.cmd.Parameters.Clear();
-            Program.cmd.Parameters.AddWithValue("@acdyear", Convert.ToString(Main.acdyear));
-            Program.dtr = Program.cmd.ExecuteReader();
-            while (Program.dtr.Read()) {
-                ddwClass.Items.Add(Program.dtr[0].ToString());
-            }
-            Program.dtr.Close();
             // A record is keyed by admission number together with academic year, so the same
             // number can exist in other years.
             Program.cmd.CommandText = "select * from studentsrecords where AdmNumber = @admno and [Academic Year] = @acdyear";
@@ -332,8 +327,9 @@ namespace MelneNix
 
         void btnSave_Click(object sender, EventArgs e){
             ImageConverter conv = new ImageConverter();
-            // ImageConverter turns the displayed image into a byte array for the Picture column.
-            byte[] dta = (byte[])conv.ConvertTo(picbStu.Image, typeof(byte[]));
+            // ImageConverter turns the displayed image into a byte array for the Picture column. An
+            // empty box gives no bytes (Mono's converter would give a string there).
+            byte[] dta = picbStu.Image == null ? new byte[0] : (byte[])conv.ConvertTo(picbStu.Image, typeof(byte[]));
             // A document text box has text only after a file is browsed for it, since the cue is
             // not part of Text. A non-blank path is read from disk and replaces the stored
             // document. A blank box keeps the bytes loaded for this record, or null if there were
@@ -351,6 +347,8 @@ namespace MelneNix
             // Picture and documents use the parameters @0 to @6, matched by name below. The order
             // they are added in does not matter.
             Program.cmd.CommandText = "Update studentsrecords set AdmDate=@AdmDate,Class=@Class,StuName=@StuName,FathName=@FathName,MothName=@MothName,Dob=@Dob,CasteCode=@CasteCode,CasteName=@CasteName,Religion=@Religion,Nationality=@Nationality,AadNumber=@AadNumber,MobNumber=@MobNumber,Address=@Address,Occupation=@Occupation,Fees=@Fees,Moi=@Moi,PreClass=@PreClass,PreSchoolName=@PreSchoolName,PreAdmNumber=@PreAdmNumber,PreAdmDate=@PreAdmDate,PreSchAddress=@PreSchAddress,PreSchPhNo=@PreSchPhNo,Picture=@0,AdharDoc=@1,DobDoc=@2,TcDoc=@3,RatDoc=@4,CasDoc=@5,IncDoc=@6 where AdmNumber = @AdmNumber and [Academic Year] = @AcdYear";
+            if (admno == null)
+                Program.cmd.CommandText = "insert into studentsrecords(AdmNumber,AdmDate,Class,StuName,FathName,MothName,Dob,CasteCode,CasteName,Religion,Nationality,AadNumber,MobNumber,Address,Occupation,Fees,Moi,PreClass,PreSchoolName,PreAdmNumber,PreAdmDate,PreSchAddress,PreSchPhNo,Picture,AdharDoc,DobDoc,TcDoc,RatDoc,CasDoc,IncDoc,[Academic Year]) values(@AdmNumber,@AdmDate,@Class,@StuName,@FathName,@MothName,@Dob,@CasteCode,@CasteName,@Religion,@Nationality,@AadNumber,@MobNumber,@Address,@Occupation,@Fees,@Moi,@PreClass,@PreSchoolName,@PreAdmNumber,@PreAdmDate,@PreSchAddress,@PreSchPhNo,@0,@1,@2,@3,@4,@5,@6,@AcdYear)";
             Program.cmd.Parameters.Clear();
             // Both admission dates are stored as yyyy-MM-dd text. LoadStudent reads them back with
             // Convert.ToDateTime.
@@ -382,8 +380,8 @@ namespace MelneNix
             Program.cmd.Parameters.AddWithValue("@PreSchAddress", txtPAdd.Text.Trim());
             Program.cmd.Parameters.AddWithValue("@PreSchPhNo", txtPPhNo.Text.Trim());
             // The WHERE clause uses the admission number passed to the constructor, not txtAdmNo.
-            // Edits to that box never move the row to another key.
-            Program.cmd.Parameters.AddWithValue("@AdmNumber", admno);
+            // Edits to that box never move the row to another key. A new student takes the box.
+            Program.cmd.Parameters.AddWithValue("@AdmNumber", admno ?? txtAdmNo.Text.Trim());
             Program.cmd.Parameters.AddWithValue("@AcdYear", Convert.ToString(Main.acdyear));
             Program.cmd.Parameters.AddWithValue("@0", dta);
             Program.cmd.Parameters.AddWithValue("@1", adhDoc);
@@ -409,6 +407,16 @@ namespace MelneNix
                 e.Graphics.DrawRectangle(pen, new Rectangle(b1, b1, pn.ClientSize.Width - gb1, pn.ClientSize.Height - gb1));
         }
     }
+
+        void btnReset_Click(object sender, EventArgs e){
+            foreach (Control p in pnlStudent.Controls)
+                foreach (Control c in p.Controls)
+                    if (c is TextBoxBase || c is Telerik.WinControls.UI.RadTextBox)
+                        c.Text = "";
+            ddwClass.SelectedIndex = ddwCasteCode.SelectedIndex = -1;
+            dtpAdmDate.Value = dtpPAdmDate.Value = DateTime.Now;
+            picbStu.Image = null;
+        }
 
         /// <summary>
         /// One handler serves all six document delete buttons and tells them apart by sender. It

@@ -145,7 +145,7 @@ namespace MelneNix
         {
             // The SQL Age relies on strftime reading Dob, but AutoGenerateAge below replaces every
             // Age cell with the value it works out itself.
-            SQLiteDataAdapter dap = new SQLiteDataAdapter("select AdmNumber as [A.No], StuName as [Student], Class, Dob, (strftime('%Y', 'now') - strftime('%Y', Dob)) - (strftime('%m-%d', 'now') < strftime('%m-%d', Dob) ) as Age, FathName as [Father], MothName as [Mother], CasteName as Caste, CasteCode as [CasCode], Religion, AadNumber as [Aadhar], MobNumber as [Mobile], Address from studentsrecords where [Academic Year] = @acdyear", Program.con);
+            SQLiteDataAdapter dap = new SQLiteDataAdapter("select AdmNumber as [A.No], StuName as [Student], Class, Dob, (strftime('%Y', 'now') - strftime('%Y', Dob)) - (strftime('%m-%d', 'now') < strftime('%m-%d', Dob) ) as Age, FathName as [Father], MothName as [Mother], CasteName as Caste, CasteCode as [CasCode], Religion,Nationality, AadNumber as [Aadhar], MobNumber as [Mobile], Address from studentsrecords where [Academic Year] = @acdyear", Program.con);
             dap.SelectCommand.Parameters.AddWithValue("@acdyear", Main.acdyear);
             DataTable dt = new DataTable();
             dap.Fill(dt);
@@ -155,7 +155,7 @@ namespace MelneNix
 
             // Column lookups use the SQL aliases, so renaming an alias in the query breaks these
             // lines. Hidden columns stay in the bound table and still go into the PDF export.
-            dgvStudents.Columns["Caste"].Visible = dgvStudents.Columns["Religion"].Visible = dgvStudents.Columns["Mother"].Visible = dgvStudents.Columns["Religion"].Visible = dgvStudents.Columns["Aadhar"].Visible = dgvStudents.Columns["Address"].Visible = false;
+            dgvStudents.Columns["Caste"].Visible = dgvStudents.Columns["Religion"].Visible = dgvStudents.Columns["Mother"].Visible = dgvStudents.Columns["Religion"].Visible = dgvStudents.Columns["Aadhar"].Visible = dgvStudents.Columns["Address"].Visible = dgvStudents.Columns["Nationality"].Visible = false;
 
             AutoGenerateAge();
 
