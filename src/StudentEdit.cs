@@ -414,6 +414,8 @@ namespace MelneNix
                     if (c is TextBoxBase || c is Telerik.WinControls.UI.RadTextBox)
                         c.Text = "";
             ddwClass.SelectedIndex = ddwCasteCode.SelectedIndex = -1;
+            ddwClass.Text = "Select Class";
+            ddwCasteCode.Text = "Caste Code";
             dtpAdmDate.Value = dtpPAdmDate.Value = DateTime.Now;
             picbStu.Image = null;
         }
