@@ -21,11 +21,15 @@ namespace MelneNix.Tests
             return path;
         }
 
-        /// <summary>Answers an open-file dialog with the given file.</summary>
+        /// <summary>
+        /// Answers an open-file dialog with the given file. Open is clicked after the timer's tick:
+        /// once Mono's dialog remembers the file, the name box offers it and a click from inside
+        /// the tick never returns.
+        /// </summary>
         static void Pick(Form f, string file)
         {
             f.Controls.OfType<ComboBox>().First(c => c.Text == "").Text = file;
-            f.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
+            f.BeginInvoke(new Action(() => f.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick()));
         }
 
         static void Seed(string adm, string cls, string name, string caste, string dob)
