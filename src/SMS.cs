@@ -520,6 +520,7 @@ namespace MelneNix
                                 System.IO.StreamReader sr = new System.IO.StreamReader(stream);
 
                                 String Result = sr.ReadToEnd();
+                                response.Close();
 
                                 Program.cmd.Parameters.Clear();
                                 Program.cmd.Parameters.AddWithValue("@number", contact);
@@ -561,6 +562,7 @@ namespace MelneNix
                             System.IO.StreamReader sr = new System.IO.StreamReader(stream);
 
                             String Result = sr.ReadToEnd();
+                            response.Close();
 
                             Program.cmd.Parameters.Clear();
                             Program.cmd.Parameters.AddWithValue("@number", contact);

@@ -41,6 +41,7 @@ namespace MelneNix.Tests
                             lock (Requests)
                                 Requests.Add(new[] { ctx.Request.QueryString["user"], ctx.Request.QueryString["to"], ctx.Request.QueryString["text"] });
                             byte[] ok = System.Text.Encoding.ASCII.GetBytes("OK");
+                            ctx.Response.ContentLength64 = ok.Length;
                             ctx.Response.OutputStream.Write(ok, 0, ok.Length);
                             ctx.Response.Close();
                         }
@@ -86,6 +87,8 @@ namespace MelneNix.Tests
             Sql("insert into ttcat values('Finals', '1A', @p0)", Year);
             Sql("insert into timetable values('1A', 'Finals', 'Maths', '2027-03-01', @p0, '9:00 AM')", Year);
             Sql("insert into smscredits values('10')");
+            // A third student: the gateway keeps two connections, so each response must be closed.
+            Sql("insert into studentsrecords(Class, StuName, FathName, MobNumber, [Academic Year]) values('1A', 'Chitra', 'Das', '9000000003', @p0)", Year);
             using (var gw = new Gateway())
             {
                 Sql("update sms set url=@p0, username='school'", gw.Url + "send?user=#username&to=#number&text=#message");
@@ -94,7 +97,7 @@ namespace MelneNix.Tests
                 Find<ComboBox>(scr, "ddwGroups").SelectedIndex = 0;
                 Find<ComboBox>(scr, "ddwExam").SelectedIndex = 0;
                 Find<ComboBox>(scr, "ddwTtable").SelectedIndex = 0;
-                Check(scr, "stuChkItems", "Anu", "Babu");
+                Check(scr, "stuChkItems", "Anu", "Babu", "Chitra");
                 Find<TextBox>(scr, "txtMessage").Text = "#sname/#fname/#date/#exam #marks/#rfee/#hwork/#ttable";
 
                 var texts = Modal(() => Find<Button>(scr, "btnSend").PerformClick());
@@ -103,14 +106,15 @@ namespace MelneNix.Tests
                 string tt = "Finals is Maths : " + DateTime.Parse("2027-03-01").ToShortDateString() + " : 9:00 AM";
                 string anu = "Anu/Ravi/" + date + "/Midterm Maths: 90, English: 80/1500/Page 12/" + tt;
                 string babu = "Babu/Mohan/" + date + "/Midterm ///" + tt;
-                Assert.Equal(new[] { new[] { "school", "9000000001", anu }, new[] { "school", "9000000002", babu } }, gw.Requests);
-                Assert.Equal(new[] { new[] { "9000000001", anu }, new[] { "9000000002", babu } },
+                string chitra = "Chitra/Das/" + date + "/Midterm ///" + tt;
+                Assert.Equal(new[] { new[] { "school", "9000000001", anu }, new[] { "school", "9000000002", babu }, new[] { "school", "9000000003", chitra } }, gw.Requests);
+                Assert.Equal(new[] { new[] { "9000000001", anu }, new[] { "9000000002", babu }, new[] { "9000000003", chitra } },
                     Rows("select number, message from smshistory"));
                 // The vendor's server is not there: its update fails after the local one.
                 Assert.Equal("Messages sent successful.", texts[0]);
                 Assert.Equal(2, texts.Count);
-                Assert.Equal("Sms Credits: 8", Find<Label>(scr, "lblCredits").Text);
-                Assert.Equal("8", Rows("select credits from smscredits").Single()[0]);
+                Assert.Equal("Sms Credits: 7", Find<Label>(scr, "lblCredits").Text);
+                Assert.Equal("7", Rows("select credits from smscredits").Single()[0]);
             }
         }
 
