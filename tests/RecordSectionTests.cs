@@ -118,6 +118,10 @@ namespace MelneNix.Tests
         [Fact]
         public void ProfileDoubleClickShowsTheStudentsProfile()
         {
+            // Saved again through StudentEdit with no photo, which stores an empty picture.
+            Sql("update studentsrecords set StuName = 'Asha K', CasteCode = 'OC', AdmDate = '2026-06-01', PreAdmDate = '2026-06-01'");
+            Modal(() => Find<Button>(Open(new StudentEdit("101")), "btnSave").PerformClick());
+            Assert.Equal("0", Rows("select length(Picture) from studentsrecords").Single()[0]);
             var sec = Open(new RecordsMain());
             Find<Button>(sec, "btnProf").PerformClick();
             var scr = Screen<StudentProfile>();
@@ -132,7 +136,7 @@ namespace MelneNix.Tests
                 f => { dt = Staged(f); f.Close(); });
 
             DataRow row = dt.Rows[0];
-            Assert.Equal(new object[] { "101", "Asha", "Ravi", age, "Main Road\n555" },
+            Assert.Equal(new object[] { "101", "Asha K", "Ravi", age, "Main Road\n555" },
                 new[] { row["admno"], row["stuname"], row["fatname"], row["age"], row["schaddress"] });
             Assert.Empty(Rows("select * from studentprofile"));
         }
