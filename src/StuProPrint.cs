@@ -1,4 +1,3 @@
-using System;
 using System.Data;
 using System.Drawing;
 using System.IO;
@@ -40,8 +39,8 @@ namespace MelneNix
                     g.DrawString(row["schaddress"].ToString(), fntText, Brushes.Black, new RectangleF(r.Left, r.Top, r.Width, 40), center);
                     g.DrawLine(Pens.Black, r.Left, r.Top + 45, r.Right, r.Top + 45);
                     g.DrawString("STUDENT PROFILE", fntTitle, Brushes.Black, new RectangleF(r.Left, r.Top + 55, r.Width, 30), center);
-                    if (row["picture"] != DBNull.Value && ((byte[])row["picture"]).Length > 0)
-                        using (Image picture = Image.FromStream(new MemoryStream((byte[])row["picture"])))
+                    if (row["picture"] is byte[] bytes && bytes.Length > 0)
+                        using (Image picture = Image.FromStream(new MemoryStream(bytes)))
                             g.DrawImage(picture, r.Right - 110, r.Top + 100, 110, 130);
                     g.DrawRectangle(Pens.Black, r.Right - 110, r.Top + 100, 110, 130);
                     for (int i = 0; i < fields.GetLength(0); i++)
