@@ -55,9 +55,9 @@ namespace MelneNix
             // Application.OpenForms and would break an enumeration of the live collection.
             foreach (Form openForm in Application.OpenForms.Cast<Form>().ToArray())
             {
-                // Keeps only the chosen section, this host and "Main", so a section already shown
-                // in pnlMain is closed before the new one is added.
-                if (openForm.Name != "Class" && openForm.Name != "ClassMain" && openForm.Name != "Main")
+                // Keeps only this host and "Main", so a section already shown in pnlMain, the
+                // chosen one too, is closed before the new one is added.
+                if (openForm.Name != "ClassMain" && openForm.Name != "Main")
                     openForm.Close();
             }
 
@@ -87,7 +87,7 @@ namespace MelneNix
             btnTtable.BackColor = Color.White;
             foreach (Form openForm in Application.OpenForms.Cast<Form>().ToArray())
             {
-                if (openForm.Name != "Timetable" && openForm.Name != "ClassMain" && openForm.Name != "Main")
+                if (openForm.Name != "ClassMain" && openForm.Name != "Main")
                     openForm.Close();
             }
 
@@ -106,7 +106,7 @@ namespace MelneNix
             btnSubjects.BackColor = Color.White;
             foreach (Form openForm in Application.OpenForms.Cast<Form>().ToArray())
             {
-                if (openForm.Name != "Subjects" && openForm.Name != "ClassMain" && openForm.Name != "Main")
+                if (openForm.Name != "ClassMain" && openForm.Name != "Main")
                     openForm.Close();
             }
 
@@ -125,7 +125,7 @@ namespace MelneNix
             btnMarks.BackColor = Color.White;
             foreach (Form openForm in Application.OpenForms.Cast<Form>().ToArray())
             {
-                if (openForm.Name != "Marks" && openForm.Name != "ClassMain" && openForm.Name != "Main")
+                if (openForm.Name != "ClassMain" && openForm.Name != "Main")
                     openForm.Close();
             }
 

@@ -300,7 +300,8 @@ namespace MelneNix
         /// </summary>
         private void dgvStudents_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (dgvStudents.CurrentRow.Index >= 0 && dgvStudents.CurrentCell.ColumnIndex > 1)
+            // A document cell with no scan yet (DBNull) has nothing to print.
+            if (dgvStudents.CurrentRow.Index >= 0 && dgvStudents.CurrentCell.ColumnIndex > 1 && dgvStudents.CurrentCell.Value is byte[])
             {
                 byte[] data = new Byte[0];
                 // The cell must hold image bytes. The first two columns hold text and are excluded
@@ -316,6 +317,8 @@ namespace MelneNix
                 // the same document type overwrites the earlier file, whichever student it
                 // belonged to.
                 bm.Save(savepath + dgvStudents.CurrentRow.Cells[dgvStudents.CurrentCell.ColumnIndex].OwningColumn.Name + "Doc.jpg");
+                bm.Dispose();
+                ms.Dispose();
                 // "Print" uses the default program registered for .jpg files, so the printer and
                 // layout are chosen by that program.
                 Process.Start(new ProcessStartInfo(savepath + dgvStudents.CurrentRow.Cells[dgvStudents.CurrentCell.ColumnIndex].OwningColumn.Name + "Doc.jpg") { Verb = "Print", CreateNoWindow = true, WindowStyle = ProcessWindowStyle.Hidden});
@@ -338,6 +341,8 @@ namespace MelneNix
                     Directory.CreateDirectory(savepath);
 
                 bm.Save(savepath + dgvStudents.CurrentRow.Cells[dgvStudents.CurrentCell.ColumnIndex].OwningColumn.Name + "Doc.jpg");
+                bm.Dispose();
+                ms.Dispose();
 
 
             System.Drawing.Printing.PrintDocument pd = (System.Drawing.Printing.PrintDocument)sender;

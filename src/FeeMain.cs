@@ -67,9 +67,9 @@ namespace MelneNix
             var openForms = Application.OpenForms.Cast<Form>().ToArray();
             foreach (Form form in openForms)
             {
-                // Every form except this screen, Main and forms named Fee is closed, including the
-                // panel's current child, so only one child fills the panel.
-                if (form.Name != "Fee" && form.Name != "FeeMain" && form.Name != "Main")
+                // Every form except this screen and Main is closed, including the panel's current
+                // child, so only one child fills the panel.
+                if (form.Name != "FeeMain" && form.Name != "Main")
                     form.Close();
             }
             Fee Ff = new Fee();
@@ -90,7 +90,7 @@ namespace MelneNix
             var openForms = Application.OpenForms.Cast<Form>().ToArray();
             foreach (Form form in openForms)
             {
-                if (form.Name != "StudentFeeRecord" && form.Name != "FeeMain" && form.Name != "Main")
+                if (form.Name != "FeeMain" && form.Name != "Main")
                     form.Close();
             }
             StudentFeeRecord Ff = new StudentFeeRecord();
@@ -109,7 +109,7 @@ namespace MelneNix
             var openForms = Application.OpenForms.Cast<Form>().ToArray();
             foreach (Form form in openForms)
             {
-                if (form.Name != "DatewiseRecord" && form.Name != "FeeMain" && form.Name != "Main")
+                if (form.Name != "FeeMain" && form.Name != "Main")
                     form.Close();
             }
             DatewiseRecord Ff = new DatewiseRecord();
@@ -128,7 +128,7 @@ namespace MelneNix
             var openForms = Application.OpenForms.Cast<Form>().ToArray();
             foreach (Form form in openForms)
             {
-                if (form.Name != "ClassWiseRecord" && form.Name != "FeeMain" && form.Name != "Main")
+                if (form.Name != "FeeMain" && form.Name != "Main")
                     form.Close();
             }
             ClassWiseRecord Ff = new ClassWiseRecord();

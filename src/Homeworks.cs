@@ -151,8 +151,9 @@ namespace MelneNix
             // A box holding only whitespace counts as empty and is not saved.
             if(lstStudents.SelectedIndex >=0 && !string.IsNullOrWhiteSpace(txtHomeWork.Text))
             {
-                // update holds the row count found when a student was last selected. A nonzero
-                // count edits the existing entry, and zero inserts a new one.
+                // update holds the row count found when a student was last selected, or 1 once a
+                // save has inserted the entry. A nonzero count edits the existing entry, and zero
+                // inserts a new one.
                 if (update > 0)
                 {
                     // The WHERE clause matches the work text and date captured when the entry was
@@ -168,6 +169,8 @@ namespace MelneNix
                     Program.cmd.Parameters.AddWithValue("@acdyear", Convert.ToString(Main.acdyear));
                     Program.cmd.ExecuteNonQuery();
                     Program.cmd.Parameters.Clear();
+                    // The row now holds the new text, which the next edit must match.
+                    hwork = txtHomeWork.Text.Trim();
                 }
                 else
                 {
@@ -180,6 +183,10 @@ namespace MelneNix
                     Program.cmd.Parameters.AddWithValue("@acdyear", Convert.ToString(Main.acdyear));
                     Program.cmd.ExecuteNonQuery(); 
                     Program.cmd.Parameters.Clear();
+                    // The entry now exists, so a second save of this student edits it.
+                    update = 1;
+                    hwork = txtHomeWork.Text;
+                    date = dtpDate.Value.ToShortDateString();
                 }
             }
             else

@@ -65,7 +65,7 @@ namespace MelneNix
 
             foreach (var item in Application.OpenForms.Cast<Form>().ToArray())
             {
-                if (item.Name != "SmsMain" && item.Name != "Main")
+                if (item.Name != "Main")
                     item.Close();
             }
 
@@ -99,7 +99,7 @@ namespace MelneNix
             
             foreach (var item in Application.OpenForms.Cast<Form>().ToArray())
             {
-                if (item.Name != "ClassMain" && item.Name != "Main")
+                if (item.Name != "Main")
                     item.Close();
             }
 
@@ -123,7 +123,7 @@ namespace MelneNix
 
             foreach (var item in Application.OpenForms.Cast<Form>().ToArray())
             {
-                if (item.Name != "StudentsMain" && item.Name != "Main")
+                if (item.Name != "Main")
                     item.Close();
             }
 
@@ -146,7 +146,7 @@ namespace MelneNix
 
             foreach (var item in Application.OpenForms.Cast<Form>().ToArray())
             {
-                if (item.Name != "FeeMain" && item.Name != "Main")
+                if (item.Name != "Main")
                     item.Close();
             }
 
@@ -168,7 +168,7 @@ namespace MelneNix
 
             foreach (var item in Application.OpenForms.Cast<Form>().ToArray())
             {
-                if (item.Name != "RecordsMain" && item.Name != "Main")
+                if (item.Name != "Main")
                     item.Close();
             }
 
@@ -191,7 +191,7 @@ namespace MelneNix
 
             foreach (var item in Application.OpenForms.Cast<Form>().ToArray())
             {
-                if (item.Name != "SettingsMain" && item.Name != "Main")
+                if (item.Name != "Main")
                     item.Close();
             }
 

@@ -137,6 +137,9 @@ namespace MelneNix
                 MemoryStream lmagedata = new MemoryStream(db);
                 Bitmap bmi = (Bitmap)Bitmap.FromStream(lmagedata);
 
+                // The logo shown before is freed as the reloaded one replaces it.
+                if (picbSch.Image != null)
+                    picbSch.Image.Dispose();
                 picbSch.Image = (Image)bmi;
             }
             Program.dtr.Close();

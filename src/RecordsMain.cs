@@ -82,7 +82,7 @@ namespace MelneNix
                 // Forms are matched by Name, so these strings must match the designer names. Every
                 // other open form, including the previous sub-screen and any unrelated window, is
                 // closed.
-                if (item.Name != "StudyCertificate" && item.Name != "RecordsMain" && item.Name != "Main")
+                if (item.Name != "RecordsMain" && item.Name != "Main")
                     item.Close();
             }         
 
@@ -112,7 +112,7 @@ namespace MelneNix
             Form[] frmsall = Application.OpenForms.Cast<Form>().ToArray();
             foreach (Form item in frmsall)
             {
-                if (item.Name != "StudentProfile" && item.Name != "RecordsMain" && item.Name != "Main")
+                if (item.Name != "RecordsMain" && item.Name != "Main")
                     item.Close();
             }
             //Create member object and set properties
@@ -136,7 +136,7 @@ namespace MelneNix
             Form[] frmsall = Application.OpenForms.Cast<Form>().ToArray();
             foreach (Form item in frmsall)
             {
-                if (item.Name != "StudentMarks" && item.Name != "RecordsMain" && item.Name != "Main")
+                if (item.Name != "RecordsMain" && item.Name != "Main")
                     item.Close();
             }
             //Create member object and set properties
@@ -160,7 +160,7 @@ namespace MelneNix
             Form[] frmsall = Application.OpenForms.Cast<Form>().ToArray();
             foreach (Form item in frmsall)
             {
-                if (item.Name != "AttendanceRecord" && item.Name != "RecordsMain" && item.Name != "Main")
+                if (item.Name != "RecordsMain" && item.Name != "Main")
                     item.Close();
             }
             //Create member object and set properties

@@ -431,7 +431,8 @@ namespace MelneNix
                     else
                         message = message.Replace("#hwork", "");
 
-                    if (message.Contains("#ttable"))
+                    // As with marks, the timetable is filled only when a category is selected.
+                    if (ddwTtable.SelectedIndex >= 0 && message.Contains("#ttable"))
                     {
                         Program.cmd.Parameters.Clear();
                         Program.cmd.Parameters.AddWithValue("@class", ddwGroups.SelectedItem.ToString());
@@ -509,10 +510,11 @@ namespace MelneNix
                             }
                             else
                             {
-                                // The message and number are put into the gateway URL as they are.
+                                // The message and number are escaped as URL data, so characters such
+                                // as & # + and spaces reach the gateway as typed.
                                 // The response body is read but not checked, so any HTTP success
                                 // is logged as sent.
-                                WebRequest req = WebRequest.Create(apiDetails[0].Replace("#message", message).Replace("#number", contact));
+                                WebRequest req = WebRequest.Create(apiDetails[0].Replace("#message", Uri.EscapeDataString(message)).Replace("#number", Uri.EscapeDataString(contact)));
 
 
                                 HttpWebResponse response = (HttpWebResponse)req.GetResponse();
@@ -554,7 +556,7 @@ namespace MelneNix
                         }
                         else
                         {
-                            WebRequest req = WebRequest.Create(apiDetails[0].Replace("#message", message).Replace("#number", contact));
+                            WebRequest req = WebRequest.Create(apiDetails[0].Replace("#message", Uri.EscapeDataString(message)).Replace("#number", Uri.EscapeDataString(contact)));
 
 
                             HttpWebResponse response = (HttpWebResponse)req.GetResponse();
@@ -611,6 +613,10 @@ namespace MelneNix
             }
             catch (Exception ex)
             {
+                // A failed send leaves neither the shared reader nor the modem open.
+                Program.dtr.Close();
+                if (comm.IsOpen())
+                    comm.Close();
                 MessageBox.Show(ex.Message);
             }
         }

@@ -81,9 +81,9 @@ namespace MelneNix
             Form[] openedForms = System.Windows.Forms.Application.OpenForms.Cast<Form>().ToArray();
             foreach (Form form in openedForms)
             {
-                // Closes every open form in the application whose Name is not one of these three,
+                // Closes every open form in the application whose Name is not one of these two,
                 // including forms outside this panel.
-                if (form.Name != "Profile" && form.Name != "SettingsMain" && form.Name != "Main")
+                if (form.Name != "SettingsMain" && form.Name != "Main")
                     form.Close();
             }
 
@@ -124,7 +124,7 @@ namespace MelneNix
             Form[] openedForms = System.Windows.Forms.Application.OpenForms.Cast<Form>().ToArray();
             foreach (Form form in openedForms)
             {
-                if (form.Name != "AcademicYear" && form.Name != "SettingsMain" && form.Name != "Main")
+                if (form.Name != "SettingsMain" && form.Name != "Main")
                     form.Close();
             }
 
@@ -151,7 +151,7 @@ namespace MelneNix
             Form[] openedForms = System.Windows.Forms.Application.OpenForms.Cast<Form>().ToArray();
             foreach (Form form in openedForms)
             {
-                if (form.Name != "SmsSetting" && form.Name != "SettingsMain" && form.Name != "Main")
+                if (form.Name != "SettingsMain" && form.Name != "Main")
                     form.Close();
             }
 
@@ -178,7 +178,7 @@ namespace MelneNix
             Form[] openedForms = System.Windows.Forms.Application.OpenForms.Cast<Form>().ToArray();
             foreach (Form form in openedForms)
             {
-                if (form.Name != "AdminSetting" && form.Name != "SettingsMain" && form.Name != "Main")
+                if (form.Name != "SettingsMain" && form.Name != "Main")
                     form.Close();
             }
 

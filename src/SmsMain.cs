@@ -61,10 +61,10 @@ namespace MelneNix
             // Copy the collection with ToArray first, because closing a form removes it from
             // Application.OpenForms while the loop is still walking it.
             var openForms = Application.OpenForms.Cast<Form>().ToArray();
-            // Closes every open form except any named like the page about to load, this screen and
-            // "Main".
+            // Closes every open form except this screen and "Main", the page about to load
+            // included.
             foreach (var form in openForms)
-                if (form.Name != "Sms" && form.Name != "SmsMain" && form.Name != "Main")
+                if (form.Name != "SmsMain" && form.Name != "Main")
                     form.Close();
             Sms frm = new Sms();
             // A form must stop being top-level before it can join a panel's controls, or Add
@@ -84,7 +84,7 @@ namespace MelneNix
             btnAtte.BackColor = Color.White;
             var openForms = Application.OpenForms.Cast<Form>().ToArray();
             foreach (var form in openForms)
-                if (form.Name != "Attendance" && form.Name != "SmsMain" && form.Name != "Main")
+                if (form.Name != "SmsMain" && form.Name != "Main")
                     form.Close();
             Attendance frm2 = new Attendance();
             frm2.TopLevel = false;
@@ -102,7 +102,7 @@ namespace MelneNix
             btnTemp.BackColor = Color.White;
             var openForms = Application.OpenForms.Cast<Form>().ToArray();
             foreach (var form in openForms)
-                if (form.Name != "Templates" && form.Name != "SmsMain" && form.Name != "Main")
+                if (form.Name != "SmsMain" && form.Name != "Main")
                     form.Close();
             Templates frm3 = new Templates();
             frm3.TopLevel = false;
@@ -126,7 +126,7 @@ namespace MelneNix
             btnHworks.BackColor = Color.White;
             var openForms = Application.OpenForms.Cast<Form>().ToArray();
             foreach (var form in openForms)
-                if (form.Name != "Homeworks" && form.Name != "SmsMain" && form.Name != "Main")
+                if (form.Name != "SmsMain" && form.Name != "Main")
                     form.Close();
             Homeworks hw = new Homeworks();
             hw.TopLevel = false;
@@ -143,7 +143,7 @@ namespace MelneNix
             btnSmsHis.BackColor = Color.White;
             var openForms = Application.OpenForms.Cast<Form>().ToArray();
             foreach (var form in openForms)
-                if (form.Name != "SmsHistory" && form.Name != "SmsMain" && form.Name != "Main")
+                if (form.Name != "SmsMain" && form.Name != "Main")
                     form.Close();
             SmsHistory hw = new SmsHistory();
             hw.TopLevel = false;

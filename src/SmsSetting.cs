@@ -211,8 +211,10 @@ namespace MelneNix
 
         private void btnSetNet_Click(object sender, EventArgs e)
         {
-            // Both branches store the selection the same way; SelectedItem is null when nothing is
-            // chosen, and ToString on it then throws.
+            // Both branches store the selection the same way. As with the port, nothing is saved
+            // unless a network type is chosen (SelectedItem is null then).
+            if (cmbNetwork.SelectedIndex < 0)
+                return;
             if (cmbNetwork.SelectedItem.ToString() == "MODEM SMS")
             {
                 Program.cmd.CommandText = string.Format("delete from smstype");

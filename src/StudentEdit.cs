@@ -196,76 +196,83 @@ namespace MelneNix
             Program.cmd.Parameters.AddWithValue("@admno", admno);
             Program.cmd.Parameters.AddWithValue("@acdyear", Convert.ToString(Main.acdyear));
             Program.dtr = Program.cmd.ExecuteReader();
-            while (Program.dtr.Read()) {
-                txtAdmNo.Text = Program.dtr["AdmNumber"].ToString();
-                dtpAdmDate.Value = Convert.ToDateTime(Program.dtr["AdmDate"].ToString());
-                // IndexOf returns -1 when the stored value is not in the list, which leaves the
-                // combo box with no selection.
-                ddwClass.SelectedIndex = ddwClass.Items.IndexOf(Program.dtr["Class"].ToString());
-                // StuName is stored as surname, one space, last name, the same shape btnSave_Click
-                // builds. For example "Rao Kiran" gives "Rao" and "Kiran".
-                string[] spName = Program.dtr["StuName"].ToString().Split(' ');
-                txtSurName.Text = spName[0];
-                txtLasName.Text = spName[1];
-                txtStuFathName.Text = Program.dtr["FathName"].ToString();
-                txtStuMothName.Text = Program.dtr["MothName"].ToString();
-                txtDob.Text = Program.dtr["Dob"].ToString();
-                // The caste code is matched against whatever items ddwCasteCode already holds. No
-                // value stored outside that list will be shown.
-                ddwCasteCode.SelectedIndex = ddwCasteCode.Items.IndexOf(Program.dtr["CasteCode"].ToString());
-                txtCasteName.Text = Program.dtr["CasteName"].ToString();
-                txtReligion.Text = Program.dtr["Religion"].ToString();
-                txtNationality.Text = Program.dtr["Nationality"].ToString();
-                txtAadNo.Text = Program.dtr["AadNumber"].ToString();
-                txtMobNo.Text = Program.dtr["MobNumber"].ToString();
-                txtAddress.Text = Program.dtr["Address"].ToString();
-                txtOccupation.Text = Program.dtr["Occupation"].ToString();
-                txtFee.Text = Program.dtr["Fees"].ToString();
-                txtMoI.Text = Program.dtr["Moi"].ToString();
-                txtPClass.Text = Program.dtr["PreClass"].ToString();
-                txtPSchName.Text = Program.dtr["PreSchoolName"].ToString();
-                txtPAdmNo.Text = Program.dtr["PreAdmNumber"].ToString();
-                dtpPAdmDate.Value = Convert.ToDateTime(Program.dtr["PreAdmDate"].ToString());
-                txtPAdd.Text = Program.dtr["PreSchAddress"].ToString();
-                txtPPhNo.Text = Program.dtr["PreSchPhNo"].ToString();
-                // A missing picture (a DBNull cast fails) or bytes that do not decode as an image
-                // both leave the picture box empty.
-                try {
-                        byte[] bs = (byte[]) Program.dtr["Picture"];
-                        MemoryStream jk = new MemoryStream(bs);
-                        Bitmap dr = (Bitmap) Image.FromStream(jk);
-                        picbStu.Image = dr;
-                } catch (Exception) {
-                    picbStu.Image = null;
+            // The reader is closed even when a stored value fails to load, so the shared command
+            // stays usable.
+            try {
+                while (Program.dtr.Read()) {
+                    txtAdmNo.Text = Program.dtr["AdmNumber"].ToString();
+                    dtpAdmDate.Value = Convert.ToDateTime(Program.dtr["AdmDate"].ToString());
+                    // IndexOf returns -1 when the stored value is not in the list, which leaves the
+                    // combo box with no selection.
+                    ddwClass.SelectedIndex = ddwClass.Items.IndexOf(Program.dtr["Class"].ToString());
+                    // StuName is stored as surname, one space, last name, the same shape btnSave_Click
+                    // builds. For example "Rao Kiran" gives "Rao" and "Kiran". The first space ends
+                    // the surname and the rest is the last name, so "Rao Kiran Kumar" keeps "Kiran
+                    // Kumar" and a name with no space has an empty last name.
+                    string[] spName = Program.dtr["StuName"].ToString().Split(new[] { ' ' }, 2);
+                    txtSurName.Text = spName[0];
+                    txtLasName.Text = spName.Length > 1 ? spName[1] : "";
+                    txtStuFathName.Text = Program.dtr["FathName"].ToString();
+                    txtStuMothName.Text = Program.dtr["MothName"].ToString();
+                    txtDob.Text = Program.dtr["Dob"].ToString();
+                    // The caste code is matched against whatever items ddwCasteCode already holds. No
+                    // value stored outside that list will be shown.
+                    ddwCasteCode.SelectedIndex = ddwCasteCode.Items.IndexOf(Program.dtr["CasteCode"].ToString());
+                    txtCasteName.Text = Program.dtr["CasteName"].ToString();
+                    txtReligion.Text = Program.dtr["Religion"].ToString();
+                    txtNationality.Text = Program.dtr["Nationality"].ToString();
+                    txtAadNo.Text = Program.dtr["AadNumber"].ToString();
+                    txtMobNo.Text = Program.dtr["MobNumber"].ToString();
+                    txtAddress.Text = Program.dtr["Address"].ToString();
+                    txtOccupation.Text = Program.dtr["Occupation"].ToString();
+                    txtFee.Text = Program.dtr["Fees"].ToString();
+                    txtMoI.Text = Program.dtr["Moi"].ToString();
+                    txtPClass.Text = Program.dtr["PreClass"].ToString();
+                    txtPSchName.Text = Program.dtr["PreSchoolName"].ToString();
+                    txtPAdmNo.Text = Program.dtr["PreAdmNumber"].ToString();
+                    dtpPAdmDate.Value = Convert.ToDateTime(Program.dtr["PreAdmDate"].ToString());
+                    txtPAdd.Text = Program.dtr["PreSchAddress"].ToString();
+                    txtPPhNo.Text = Program.dtr["PreSchPhNo"].ToString();
+                    // A missing picture (a DBNull cast fails) or bytes that do not decode as an image
+                    // both leave the picture box empty.
+                    try {
+                            byte[] bs = (byte[]) Program.dtr["Picture"];
+                            MemoryStream jk = new MemoryStream(bs);
+                            Bitmap dr = (Bitmap) Image.FromStream(jk);
+                            picbStu.Image = dr;
+                    } catch (Exception) {
+                        picbStu.Image = null;
+                    }
+                    // A DBNull column leaves the field null, so saving without a new file writes null
+                    // back.
+                    if(Program.dtr["AdharDoc"] != System.DBNull.Value){
+                        adh = (byte[])Program.dtr["AdharDoc"];
+                        CueProvider.SetCue(txtAdhDoc, "Adhar Doc Yes");
+                    }
+                    if(Program.dtr["DobDoc"] != System.DBNull.Value){
+                        dob = (byte[])Program.dtr["DobDoc"];
+                        CueProvider.SetCue(txtDobDoc, "Dob Doc Yes");
+                    }
+                    if(Program.dtr["TcDoc"] != System.DBNull.Value){
+                        tc = (byte[])Program.dtr["TcDoc"];
+                        CueProvider.SetCue(txtTcDoc, "TC Doc Yes");
+                    }
+                    if(Program.dtr["RatDoc"] != System.DBNull.Value){
+                        rat = (byte[])Program.dtr["RatDoc"];
+                        CueProvider.SetCue(txtRatDoc, "Ration Doc Yes");
+                    }
+                    if(Program.dtr["CasDoc"] != System.DBNull.Value){
+                        cas = (byte[])Program.dtr["CasDoc"];
+                        CueProvider.SetCue(txtCasDoc, "Caste Doc Yes");
+                    }
+                    if(Program.dtr["IncDoc"] != System.DBNull.Value){
+                        inc = (byte[])Program.dtr["IncDoc"];
+                        CueProvider.SetCue(txtIncDoc, "Income Doc Yes");
+                    }
                 }
-                // A DBNull column leaves the field null, so saving without a new file writes null
-                // back.
-                if(Program.dtr["AdharDoc"] != System.DBNull.Value){
-                    adh = (byte[])Program.dtr["AdharDoc"];
-                    CueProvider.SetCue(txtAdhDoc, "Adhar Doc Yes");
-                }
-                if(Program.dtr["DobDoc"] != System.DBNull.Value){
-                    dob = (byte[])Program.dtr["DobDoc"];
-                    CueProvider.SetCue(txtDobDoc, "Dob Doc Yes");
-                }
-                if(Program.dtr["TcDoc"] != System.DBNull.Value){
-                    tc = (byte[])Program.dtr["TcDoc"];
-                    CueProvider.SetCue(txtTcDoc, "TC Doc Yes");
-                }
-                if(Program.dtr["RatDoc"] != System.DBNull.Value){
-                    rat = (byte[])Program.dtr["RatDoc"];
-                    CueProvider.SetCue(txtRatDoc, "Ration Doc Yes");
-                }
-                if(Program.dtr["CasDoc"] != System.DBNull.Value){
-                    cas = (byte[])Program.dtr["CasDoc"];
-                    CueProvider.SetCue(txtCasDoc, "Caste Doc Yes");
-                }
-                if(Program.dtr["IncDoc"] != System.DBNull.Value){
-                    inc = (byte[])Program.dtr["IncDoc"];
-                    CueProvider.SetCue(txtIncDoc, "Income Doc Yes");
-                }
+            } finally {
+                Program.dtr.Close();
             }
-            Program.dtr.Close();
         }
 
         void btnStuPic_Click(object sender, EventArgs e){

@@ -165,7 +165,8 @@ namespace MelneNix
         private void RemoveEmptyRows()
         {
             bool isEmpty = true;
-            foreach (DataGridViewRow row in rgvRecords.Rows)
+            // A copy is walked, since removing from Rows itself would skip the row after each one removed.
+            foreach (DataGridViewRow row in rgvRecords.Rows.Cast<DataGridViewRow>().ToArray())
             {
                 isEmpty = true;
                 for (int i = 0; i < row.Cells.Count - 1; i++)
@@ -212,6 +213,9 @@ namespace MelneNix
         /// </summary>
         internal static void PrintRecords(DataGridView rgvRecords, string file)
         {
+            // Before any records are loaded the grid has no columns, and a table needs at least one.
+            if (rgvRecords.ColumnCount == 0)
+                return;
             iTextSharp.text.Font columnFont = FontFactory.GetFont("Arial", 10);
             iTextSharp.text.Font cellFont = FontFactory.GetFont("Arial", 9);
             // One PDF column per grid column. PdfPTable wraps cells into rows by this count, so

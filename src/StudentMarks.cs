@@ -84,6 +84,7 @@ namespace MelneNix
                         ddwStuClass.Items.Add(Program.dtr[0].ToString());
                 }
                 dtrCount.Close();
+                cmdCount.Dispose();
             }
             Program.dtr.Close();
             Program.cmd.Parameters.Clear();

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Data.SQLite;
+using System.Globalization;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -70,7 +71,7 @@ namespace MelneNix
         {
             string dte = null;
             int day = 0, mnth = 0, yr = 0;
-            float dayf, dayText; int dayDiff;
+            double dayf, dayText; int dayDiff;
             foreach (DataGridViewRow rows in rgvRecords.Rows)
             {
                 try
@@ -83,8 +84,10 @@ namespace MelneNix
                     // years. On 1 March 2024, 2024.0301 - 2010.0805 = 13.9496 gives 13 because the
                     // birthday hasn't come yet; on 1 September 2024, 2024.0901 - 2010.0805 =
                     // 14.0096 gives 14.
-                    dayf = float.Parse(DateTime.Now.ToString("yyyy.MMdd"));
-                    dayText = float.Parse(new DateTime(yr, mnth, day).ToString("yyyy.MMdd"));
+                    // They are doubles read with a point in any culture; a float cannot tell two
+                    // adjacent days apart.
+                    dayf = double.Parse(DateTime.Now.ToString("yyyy.MMdd"), CultureInfo.InvariantCulture);
+                    dayText = double.Parse(new DateTime(yr, mnth, day).ToString("yyyy.MMdd"), CultureInfo.InvariantCulture);
                     dayDiff = (int)(dayf - dayText);
                     rows.Cells["Age"].Value = dayDiff.ToString();
                 }
@@ -98,7 +101,8 @@ namespace MelneNix
         private void RemoveEmptyRows()
         {
             bool IsEmpty = true; //To check whether a row is empty or not..
-            foreach (DataGridViewRow row in rgvRecords.Rows)
+            // A copy is walked, since removing from Rows itself would skip the row after each one removed.
+            foreach (DataGridViewRow row in rgvRecords.Rows.Cast<DataGridViewRow>().ToArray())
             {
                 IsEmpty = true;
                 // The last cell is left out of the check, so a row whose only value is in its last
@@ -169,6 +173,7 @@ namespace MelneNix
                 dap.SelectCommand.Parameters.AddWithValue("@class", ddwStuClass.SelectedItem.ToString());
                 DataTable dt = new DataTable();
                 dap.Fill(dt);
+                dap.Dispose();
                 BindingSource bs = new BindingSource();
                 bs.DataSource = dt;
                 rgvRecords.DataSource = bs;

@@ -2,6 +2,7 @@ using iTextSharp.text;
 using System;
 using System.Data;
 using System.Data.SQLite;
+using System.Globalization;
 using System.Drawing;
 using System.IO;
 using System.Text;
@@ -137,6 +138,7 @@ namespace MelneNix
                         ddwGroups.Items.Add(Program.dtr[0].ToString());
                 }
                 dr.Close();
+                cmsc.Dispose();
             }
             Program.dtr.Close();
         }
@@ -186,8 +188,10 @@ namespace MelneNix
                     // Dates become yyyy.MMdd numbers so that the whole part of the difference is
                     // the age in completed years. For a birth on 5 Aug 2010 seen on 1 Mar 2024,
                     // 2024.0301 - 2010.0805 = 13.9496, giving 13.
-                    var now = float.Parse(DateTime.Now.ToString("yyyy.MMdd"));
-                    var dob = float.Parse(new DateTime(yyyy, mn, dd).ToString("yyyy.MMdd"));
+                    // They are doubles read with a point in any culture; a float cannot tell two
+                    // adjacent days apart.
+                    var now = double.Parse(DateTime.Now.ToString("yyyy.MMdd"), CultureInfo.InvariantCulture);
+                    var dob = double.Parse(new DateTime(yyyy, mn, dd).ToString("yyyy.MMdd"), CultureInfo.InvariantCulture);
                     int age = (int)(now - dob);
                     row.Cells["Age"].Value = age.ToString();
                 }
@@ -261,6 +265,9 @@ namespace MelneNix
 
         private void btnExportPrint_Click(object sender, EventArgs e)
         {
+            // Before any filter or search the grid has no columns, and a table needs at least one.
+            if (dgvStudents.ColumnCount == 0)
+                return;
             iTextSharp.text.Font font8 = FontFactory.GetFont("Segoe UI", 8);
             iTextSharp.text.Font font7 = FontFactory.GetFont("Segoe UI", 7);
 

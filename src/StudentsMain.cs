@@ -55,9 +55,9 @@ namespace MelneNix
 
             foreach (var item in openForms)
             {
-                // Closes every open form except this section, forms named "Main", and any form
-                // named after the page being opened.
-                if (item.Name != "Students" && item.Name != "StudentsMain" && item.Name != "Main")
+                // Closes every open form except this section and forms named "Main", the page
+                // being opened included.
+                if (item.Name != "StudentsMain" && item.Name != "Main")
                     item.Close();
             }
             Students addNewForm = new Students();
@@ -85,7 +85,7 @@ namespace MelneNix
 
             foreach (var item in openForms)
             {
-                if (item.Name != "StudentSearch" && item.Name != "StudentsMain" && item.Name != "Main")
+                if (item.Name != "StudentsMain" && item.Name != "Main")
                     item.Close();
             }
 
@@ -106,7 +106,7 @@ namespace MelneNix
 
             foreach (var item in openForms)
             {
-                if (item.Name != "DocUpload" && item.Name != "StudentsMain" && item.Name != "Main")
+                if (item.Name != "StudentsMain" && item.Name != "Main")
                     item.Close();
             }
 
@@ -127,7 +127,7 @@ namespace MelneNix
 
             foreach (var item in openForms)
             {
-                if (item.Name != "Moles" && item.Name != "StudentsMain" && item.Name != "Main")
+                if (item.Name != "StudentsMain" && item.Name != "Main")
                     item.Close();
             }
 

@@ -4,6 +4,7 @@ using System.Data;
 using System.Data.SQLite;
 using System.Drawing;
 using System.Drawing.Drawing2D;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
@@ -137,8 +138,8 @@ namespace MelneNix
                 string sp = dob.Remove(0, 3).Remove(2, 5);
                 string dum = dob.Remove(0, 6);
                 // The pieces are rejoined month first as "12/25/2009", and DateTime.Parse reads
-                // that using the current culture's date order.
-                dwrd = DateToText(DateTime.Parse(sp + "/" + sum + "/" + dum), false, true);
+                // that in the invariant culture's month-first order, whatever the machine's.
+                dwrd = DateToText(DateTime.Parse(sp + "/" + sum + "/" + dum, CultureInfo.InvariantCulture), false, true);
 
                 byte[] data = null;
                 string name = null;
@@ -220,10 +221,11 @@ namespace MelneNix
             if (ddwStudent.SelectedIndex >= 0)
             {
                 Program.cmd.Parameters.Clear();
-                // The match is on name and year only, not on class. When several rows match, the
-                // last one read sets admNo, fath and dob.
-                Program.cmd.CommandText = @"Select AdmNumber,FathName,Dob from studentsrecords where StuName=@name and [Academic Year] = @acdyear";
+                // The match is on name, class and year. When several rows match, the last one read
+                // sets admNo, fath and dob.
+                Program.cmd.CommandText = @"Select AdmNumber,FathName,Dob from studentsrecords where StuName=@name and Class=@class and [Academic Year] = @acdyear";
                 Program.cmd.Parameters.AddWithValue("@name", ddwStudent.SelectedItem.ToString());
+                Program.cmd.Parameters.AddWithValue("@class", ddwStuClass.SelectedItem.ToString());
                 Program.cmd.Parameters.AddWithValue("@acdyear", Main.acdyear);
                 Program.dtr = Program.cmd.ExecuteReader();
                 while (Program.dtr.Read())

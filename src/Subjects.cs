@@ -130,6 +130,8 @@ namespace MelneNix
                         g.FillRectangle(backBrush, this.ClientRectangle);
                 }
                 Panel panel = new Panel();
+                // The screenshot is freed once the panel showing it is gone.
+                using (bmp)
                 using (panel)               //create panel displaying screenshot
                 {
                     panel.Location = new Point(0, 0);

@@ -214,7 +214,8 @@ namespace MelneNix
                 }
                 Panel panel = new Panel();
                 // Disposing the panel at the end of the block removes it from the form, which
-                // lifts the dim overlay once the dialog closes.
+                // lifts the dim overlay once the dialog closes; the screenshot is freed after it.
+                using (bmp)
                 using (panel)               //create panel displaying screenshot
                 {
                     panel.Location = new Point(0, 0);
@@ -289,6 +290,8 @@ namespace MelneNix
                         g.FillRectangle(backBrush, this.ClientRectangle);
                 }
                 Panel panel = new Panel();
+                // The screenshot is freed once the panel showing it is gone.
+                using (bmp)
                 using (panel)               //create panel displaying screenshot
                 {
                     panel.Location = new Point(0, 0);

@@ -88,6 +88,10 @@ namespace MelneNix.Tests
             Find<Button>(sec, "btnStuRecord").PerformClick();
             var scr = Screen<StudentFeeRecord>();
             var grid = Find<DataGridView>(scr, "rgvRecords");
+            // Nothing loaded yet: PRINT has no columns to print and does nothing.
+            bool opened = false;
+            Modal(() => Find<Button>(scr, "btnPrint").PerformClick(), f => { opened = true; f.Close(); });
+            Assert.False(opened);
 
             Find<ComboBox>(scr, "ddwStuClass").SelectedIndex = 0;
             Find<ComboBox>(scr, "ddwStudent").SelectedIndex = 1;

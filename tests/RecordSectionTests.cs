@@ -55,6 +55,36 @@ namespace MelneNix.Tests
         }
 
         [Fact]
+        public void CertificateTakesTheChosenClassesStudentAndReadsTheBirthDayFirstInAnyCulture()
+        {
+            Sql("insert into groups values('VI', @p0)", Year);
+            Sql("insert into studentsrecords(AdmNumber, Class, StuName, FathName, Dob, [Academic Year]) values('102', 'VI', 'Asha', 'Gopal', '03-04-2011', @p0)", Year);
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-GB");
+            try
+            {
+                Open(new RecordsMain());
+                var scr = Screen<StudyCertificate>();
+                Find<ComboBox>(scr, "ddwStuClass").SelectedItem = "V";
+                Find<ComboBox>(scr, "ddwStudent").SelectedIndex = 0;
+                Find<TextBox>(scr, "txtClasses").Text = "I to V";
+                Find<MaskedTextBox>(scr, "txtAcdYear").Text = "20222027";
+                Find<ComboBox>(scr, "ddwSatisfied").SelectedIndex = 1;
+                Find<TextBox>(scr, "txtPlace").Text = "Town";
+
+                DataTable dt = null;
+                Modal(() => Find<Button>(scr, "btnPrint").PerformClick(), f => { dt = Staged(f); f.Close(); });
+                DataRow row = dt.Rows[0];
+                Assert.Equal(new object[] { "101", "Ravi", "25-12-2012", "The Twenty Fifth of December Two Thousand and Twelve" },
+                    new[] { row["admno"], row["fname"], row["dob"], row["dobwrds"] });
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
         public void CertificateWithMissingFieldsGivesEachMessageAndStagesNothing()
         {
             Open(new RecordsMain());

@@ -178,6 +178,9 @@ namespace MelneNix.Tests
             Assert.Equal(new[] { "http://127.0.0.1/old" }, Rows("select url from sms").Single());
 
             var sms = Tab<SmsSetting>("btnSmsSetting");
+            Find<ComboBox>(sms, "cmbNetwork").SelectedIndex = -1;
+            Assert.Empty(Modal(() => Find<Button>(sms, "btnSetNet").PerformClick()));
+            Assert.Equal(new[] { "GATEWAY SMS" }, Rows("select type from smstype").Single());
             Find<ComboBox>(sms, "cmbNetwork").SelectedIndex = 0;
             Find<ComboBox>(sms, "cmbPort").SelectedIndex = -1;
             Assert.Empty(Modal(() => Find<Button>(sms, "btnSetPort").PerformClick()));

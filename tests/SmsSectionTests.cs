@@ -181,6 +181,9 @@ namespace MelneNix.Tests
             var lst = Find<RadListView>(scr, "lstStudents");
             var txt = Find<TextBox>(scr, "txtHomeWork");
             lst.SelectedIndex = 0;
+            txt.Text = "Page 11";
+            Find<Button>(scr, "btnSave").PerformClick();
+            // Saved again at once, the same entry is corrected.
             txt.Text = "Page 12";
             Find<Button>(scr, "btnSave").PerformClick();
             lst.SelectedIndex = 1;
@@ -189,7 +192,28 @@ namespace MelneNix.Tests
             Assert.Equal("Page 12", txt.Text);
             txt.Text = "Page 14";
             Find<Button>(scr, "btnSave").PerformClick();
-            Assert.Equal(new[] { new[] { "Anu", "1A", "Page 14", DateTime.Now.ToShortDateString(), Year } }, Rows("select * from homework"));
+            txt.Text = "Page 15";
+            Find<Button>(scr, "btnSave").PerformClick();
+            Assert.Equal(new[] { new[] { "Anu", "1A", "Page 15", DateTime.Now.ToShortDateString(), Year } }, Rows("select * from homework"));
+        }
+
+        [Fact]
+        public void GatewayGetsTheMessageAndNumberAsTyped()
+        {
+            Students();
+            Sql("update studentsrecords set MobNumber = '+919000000001' where StuName = 'Anu'");
+            Sql("insert into smscredits values('10')");
+            const string text = "Fees & dues: 50% paid, #1 + more = ok?";
+            using (var gw = new Gateway())
+            {
+                Sql("update sms set url=@p0, username='school'", gw.Url + "send?user=#username&to=#number&text=#message");
+                var scr = Find<Sms>(OpenTab("btnSms"), "Sms");
+                Find<ComboBox>(scr, "ddwGroups").SelectedIndex = 0;
+                Check(scr, "stuChkItems", "Anu");
+                Find<TextBox>(scr, "txtMessage").Text = text;
+                Modal(() => Find<Button>(scr, "btnSend").PerformClick());
+                Assert.Equal(new[] { new[] { "school", "+919000000001", text } }, gw.Requests);
+            }
         }
 
         [Fact]

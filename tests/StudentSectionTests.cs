@@ -134,6 +134,8 @@ namespace MelneNix.Tests
             var dgv = Find<DataGridView>(scr, "dgvStudents");
             Modal(() => Cell(dgv, "OnCellClick", 0, "Ration"), f => Pick(f, Jpg));
             Assert.Equal(new[] { "1", "" }, Rows("select RatDoc = @p0, AdharDoc from studentsrecords", File.ReadAllBytes(Jpg)).Single());
+            // A cell with no scan yet has nothing to print.
+            Cell(dgv, "OnCellDoubleClick", 0, "Adhar");
 
             string jpg = @"C:\StudentRecords\Docs\RationDoc.jpg";
             File.Delete(jpg);
@@ -148,6 +150,10 @@ namespace MelneNix.Tests
             Open(new StudentsMain());
             var scr = Tab<StudentSearch>("btnStuSearch");
             var dgv = Find<DataGridView>(scr, "dgvStudents");
+            // Before any filter the list is empty and EXPORT does nothing.
+            File.Delete(@"C:\StudentRecords\StudentsRecord.pdf");
+            Find<Button>(scr, "btnExportPrint").PerformClick();
+            Assert.False(File.Exists(@"C:\StudentRecords\StudentsRecord.pdf"));
             Func<string[]> names = () => dgv.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Student"].Value.ToString()).ToArray();
             Find<ComboBox>(scr, "ddwCasteCode").SelectedItem = "SC";
             Assert.Equal(new[] { "Das Anu", "Roy Sam" }, names());
@@ -185,6 +191,25 @@ namespace MelneNix.Tests
             Modal(() => Cell(dgv, "OnCellClick", 1, "Adhar"), f => Pick(f, Jpg));
             Assert.Equal(new[] { new[] { "1", "1", "1" }, new[] { "2", "1", "" } },
                 Rows("select AdmNumber, AdharDoc is not null, DobDoc = @p0 from studentsrecords order by AdmNumber", File.ReadAllBytes(Jpg)));
+        }
+
+        [Fact]
+        public void EditKeepsEveryWordOfTheNameAndClosesTheReaderOnARowItCannotShow()
+        {
+            Seed("1", "5A", "Rao Kiran Kumar", "OC", "01-01-2015");
+            Seed("2", "5A", "Ravi", "OC", "01-01-2015");
+            var edit = Open(new StudentEdit("1"));
+            Assert.Equal("Rao", Find<TextBox>(edit, "txtSurName").Text);
+            Assert.Equal("Kiran Kumar", Find<TextBox>(edit, "txtLasName").Text);
+            Modal(() => Find<Button>(edit, "btnSave").PerformClick());
+            Assert.Equal("Rao Kiran Kumar", Rows("select StuName from studentsrecords where AdmNumber = '1'").Single()[0]);
+            edit = Open(new StudentEdit("2"));
+            Assert.Equal("Ravi", Find<TextBox>(edit, "txtSurName").Text);
+            Assert.Equal("", Find<TextBox>(edit, "txtLasName").Text);
+
+            Sql("update studentsrecords set AdmDate = '' where AdmNumber = '2'");
+            Assert.Throws<FormatException>(() => new StudentEdit("2"));
+            Assert.True(Program.dtr.IsClosed);
         }
 
         [Fact]
