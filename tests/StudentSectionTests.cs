@@ -22,14 +22,20 @@ namespace MelneNix.Tests
         }
 
         /// <summary>
-        /// Answers an open-file dialog with the given file. Open is clicked after the timer's tick:
-        /// once Mono's dialog remembers the file, the name box offers it and a click from inside
-        /// the tick never returns.
+        /// Answers an open-file dialog with the given file. Mono's dialog makes thumbnails of the
+        /// pictures in its folder on a thread that holds a lock while it calls the dialog, and Open
+        /// waits for that lock: Open is clicked a second later, once the thumbnails are made.
         /// </summary>
         static void Pick(Form f, string file)
         {
             f.Controls.OfType<ComboBox>().First(c => c.Text == "").Text = file;
-            f.BeginInvoke(new Action(() => f.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick()));
+            var later = new Timer { Interval = 1000 };
+            later.Tick += (s, e) =>
+            {
+                later.Dispose();
+                f.BeginInvoke(new Action(() => f.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick()));
+            };
+            later.Start();
         }
 
         static void Seed(string adm, string cls, string name, string caste, string dob)
@@ -141,6 +147,8 @@ namespace MelneNix.Tests
             File.Delete(jpg);
             Assert.Throws<Win32Exception>(() => Cell(dgv, "OnCellDoubleClick", 0, "Ration"));
             Assert.True(File.Exists(jpg));
+            // No picture is left in the working folder for a later file dialog to make thumbnails of.
+            File.Delete(jpg);
         }
 
         [Fact]
