@@ -32,7 +32,7 @@ namespace MelneNix
                         // With integer division, a thickness of 1 gives 0. Shrinking the size by
                         // the thickness keeps the right and bottom edges visible, e.g. a 746x430
                         // client area draws a rectangle of 745x429 at 0,0.
-                        int halftheithickness = (thickness / 2);
+                        int halfThickness = (thickness / 2);
                         using (Pen p = new Pen(Color.Gainsboro, thickness))
                         {
                             Panel pnl = (Panel)sender;
@@ -41,7 +41,7 @@ namespace MelneNix
                             // and a 3 px gap.
                             float[] dashValues = { 6, 3 };
                             p.DashPattern = dashValues;
-                            e.Graphics.DrawRectangle(p, new Rectangle(halftheithickness, halftheithickness,
+                            e.Graphics.DrawRectangle(p, new Rectangle(halfThickness, halfThickness,
                                 pnl.ClientSize.Width - thickness, pnl.ClientSize.Height - thickness));
                         }
                     };
@@ -51,13 +51,13 @@ namespace MelneNix
         private void Homeworks_Paint(object sender, PaintEventArgs e)
         {
             int thickness = 1;
-            int halftheithickness = (thickness / 2);
+            int halfThickness = (thickness / 2);
             using (Pen p = new Pen(Color.Gainsboro, thickness))
             {
                 p.DashStyle = DashStyle.Dash;
                 float[] dashValues = { 6, 3 };
                 p.DashPattern = dashValues;
-                e.Graphics.DrawRectangle(p, new Rectangle(halftheithickness, halftheithickness,
+                e.Graphics.DrawRectangle(p, new Rectangle(halfThickness, halfThickness,
                     this.ClientSize.Width - thickness, this.ClientSize.Height - thickness));
             }
         }
@@ -66,7 +66,7 @@ namespace MelneNix
             Program.cmd.CommandText = "Select * from groups where acdyear = @acdyear";
             Program.cmd.Parameters.Clear();
             // The academic year is bound as a string in every query on this form.
-            Program.cmd.Parameters.AddWithValue("@acdyear", Convert.ToString(Main.acdyear));
+            Program.cmd.Parameters.AddWithValue("@acdyear", Main.acdyear);
             // Program.dtr is shared, so each reader is closed before the next query reassigns it.
             Program.dtr = Program.cmd.ExecuteReader();
             while(Program.dtr.Read())
@@ -81,7 +81,7 @@ namespace MelneNix
             Program.cmd.CommandText = "Select StuName from studentsrecords where Class=@class and [Academic Year] = @acdyear";
             Program.cmd.Parameters.Clear();
             Program.cmd.Parameters.AddWithValue("@class", cmbGroups.SelectedItem.ToString());
-            Program.cmd.Parameters.AddWithValue("@acdyear", Convert.ToString(Main.acdyear));
+            Program.cmd.Parameters.AddWithValue("@acdyear", Main.acdyear);
             Program.dtr = Program.cmd.ExecuteReader();
             lstStudents.Items.Clear();
             while(Program.dtr.Read())
@@ -117,7 +117,7 @@ namespace MelneNix
                 // Dates are compared as short-date strings, so this lookup only finds rows saved
                 // with the same format as the insert below.
                 Program.cmd.Parameters.AddWithValue("@date", dtpDate.Value.ToShortDateString());
-                Program.cmd.Parameters.AddWithValue("@acdyear", Convert.ToString(Main.acdyear));
+                Program.cmd.Parameters.AddWithValue("@acdyear", Main.acdyear);
                 Program.dtr = Program.cmd.ExecuteReader();
                 txtHomeWork.Clear();
                 while(Program.dtr.Read())
@@ -166,7 +166,7 @@ namespace MelneNix
                     Program.cmd.Parameters.AddWithValue("@class", cmbGroups.SelectedItem.ToString());
                     Program.cmd.Parameters.AddWithValue("@oldwork", hwork ?? string.Empty);
                     Program.cmd.Parameters.AddWithValue("@date", date ?? string.Empty);
-                    Program.cmd.Parameters.AddWithValue("@acdyear", Convert.ToString(Main.acdyear));
+                    Program.cmd.Parameters.AddWithValue("@acdyear", Main.acdyear);
                     Program.cmd.ExecuteNonQuery();
                     Program.cmd.Parameters.Clear();
                     // The row now holds the new text, which the next edit must match.
@@ -180,7 +180,7 @@ namespace MelneNix
                     Program.cmd.Parameters.AddWithValue("@class", cmbGroups.SelectedItem.ToString());
                     Program.cmd.Parameters.AddWithValue("@work", txtHomeWork.Text);
                     Program.cmd.Parameters.AddWithValue("@date", dtpDate.Value.ToShortDateString());
-                    Program.cmd.Parameters.AddWithValue("@acdyear", Convert.ToString(Main.acdyear));
+                    Program.cmd.Parameters.AddWithValue("@acdyear", Main.acdyear);
                     Program.cmd.ExecuteNonQuery(); 
                     Program.cmd.Parameters.Clear();
                     // The entry now exists, so a second save of this student edits it.

@@ -182,7 +182,7 @@ namespace MelneNix
             this.ShowInTaskbar = false;
             this.Text = "Form1";
             this.Load += new System.EventHandler(this.SmsMain_Load);
-            this.Paint += new System.Windows.Forms.PaintEventHandler(this.Sms_Paint);
+            this.Paint += new System.Windows.Forms.PaintEventHandler(this.SmsMain_Paint);
             this.ResumeLayout(false);
 
         }

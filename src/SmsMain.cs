@@ -12,7 +12,7 @@ namespace MelneNix
             InitializeComponent();
         }
 
-        private void Sms_Paint(object sender, PaintEventArgs e)
+        private void SmsMain_Paint(object sender, PaintEventArgs e)
         {
 
             int borderWidth = 1;
@@ -145,12 +145,12 @@ namespace MelneNix
             foreach (var form in openForms)
                 if (form.Name != "SmsMain" && form.Name != "Main")
                     form.Close();
-            SmsHistory hw = new SmsHistory();
-            hw.TopLevel = false;
-            pnlMain.Controls.Add(hw);
-            hw.FormBorderStyle = FormBorderStyle.None;
-            hw.Dock = DockStyle.Fill;
-            hw.Show();
+            SmsHistory history = new SmsHistory();
+            history.TopLevel = false;
+            pnlMain.Controls.Add(history);
+            history.FormBorderStyle = FormBorderStyle.None;
+            history.Dock = DockStyle.Fill;
+            history.Show();
             ButtonActive(btnSmsHis.Name);
         }
     }

@@ -51,13 +51,13 @@ namespace MelneNix
 
        private void PanelsBorder()
         {
-            foreach (Control con in pnlSmsSet.Controls)
+            foreach (Control ctrl in pnlSmsSet.Controls)
             {
                 // Only child panels whose name contains "panel" get the dashed border; pnlSmsSet
                 // itself and other controls are left alone.
-                if ((con is System.Windows.Forms.Panel) && (((System.Windows.Forms.Panel)con).Name.Contains("panel")))
+                if ((ctrl is System.Windows.Forms.Panel) && (((System.Windows.Forms.Panel)ctrl).Name.Contains("panel")))
                 {
-                    ((System.Windows.Forms.Panel)con).Paint += delegate(object sender, PaintEventArgs e)
+                    ((System.Windows.Forms.Panel)ctrl).Paint += delegate(object sender, PaintEventArgs e)
                     {
                         int borderWidth = 1;
                         // Integer division: with a width of 1 this is 0, so the rectangle starts
@@ -66,7 +66,7 @@ namespace MelneNix
 
                         using (Pen p = new Pen(System.Drawing.Color.Gainsboro, borderWidth))
                         {
-                            System.Windows.Forms.Panel selectedPanel = ((System.Windows.Forms.Panel)sender);
+                            System.Windows.Forms.Panel panel = ((System.Windows.Forms.Panel)sender);
                             p.DashStyle = DashStyle.Dash;
                             Single[] dashValues = { 6, 3 };
                             p.DashPattern = dashValues;
@@ -74,8 +74,8 @@ namespace MelneNix
                             // bottom edges fall inside the client area and are not clipped.
                             e.Graphics.DrawRectangle(p,
                                 new Rectangle(adjust, adjust,
-                                    selectedPanel.ClientSize.Width - borderWidth,
-                                    selectedPanel.ClientSize.Height - borderWidth));
+                                    panel.ClientSize.Width - borderWidth,
+                                    panel.ClientSize.Height - borderWidth));
                         }
                     };
                 }

@@ -133,16 +133,16 @@ namespace MelneNix
                             // division. Subtracting the width keeps the right and bottom edges
                             // inside the client area. A 200×30 panel draws the rectangle
                             // 0,0,199,29.
-                            int mb2=1;
-                            int b2 = mb2/2;
-                            using (Pen pen = new Pen(Color.Gainsboro, mb2)) {
+                            int borderWidth=1;
+                            int halfPenWidth = borderWidth/2;
+                            using (Pen pen = new Pen(Color.Gainsboro, borderWidth)) {
                                 Panel pn = (Panel) sender;
                                 pen.DashStyle = DashStyle.Dash;
                                 // The dash pattern is 6 units of line, then 3 units of gap, scaled
                                 // by the pen width.
-                                float[] dd = { 6, 3 };
-                                pen.DashPattern = dd;
-                                e.Graphics.DrawRectangle(pen, new Rectangle(b2, b2, pn.ClientSize.Width - mb2, pn.ClientSize.Height - mb2));
+                                float[] dashValues = { 6, 3 };
+                                pen.DashPattern = dashValues;
+                                e.Graphics.DrawRectangle(pen, new Rectangle(halfPenWidth, halfPenWidth, pn.ClientSize.Width - borderWidth, pn.ClientSize.Height - borderWidth));
                             }
                         };
                     }
@@ -178,7 +178,7 @@ namespace MelneNix
         void Classes(){
             Program.cmd.CommandText = "select * from groups  where acdyear = @acdyear";
             Program.cmd.Parameters.Clear();
-            Program.cmd.Parameters.AddWithValue("@acdyear", Convert.ToString(Main.acdyear));
+            Program.cmd.Parameters.AddWithValue("@acdyear", Main.acdyear);
             // Program.cmd and Program.dtr are shared. The reader has to be closed before the
             // command is given a new query.
             Program.dtr = Program.cmd.ExecuteReader();
@@ -194,7 +194,7 @@ namespace MelneNix
             Program.cmd.CommandText = "select * from studentsrecords where AdmNumber = @admno and [Academic Year] = @acdyear";
             Program.cmd.Parameters.Clear();
             Program.cmd.Parameters.AddWithValue("@admno", admno);
-            Program.cmd.Parameters.AddWithValue("@acdyear", Convert.ToString(Main.acdyear));
+            Program.cmd.Parameters.AddWithValue("@acdyear", Main.acdyear);
             Program.dtr = Program.cmd.ExecuteReader();
             // The reader is closed even when a stored value fails to load, so the shared command
             // stays usable.
@@ -237,9 +237,8 @@ namespace MelneNix
                     // both leave the picture box empty.
                     try {
                             byte[] bs = (byte[]) Program.dtr["Picture"];
-                            MemoryStream jk = new MemoryStream(bs);
-                            Bitmap dr = (Bitmap) Image.FromStream(jk);
-                            picbStu.Image = dr;
+                            MemoryStream ms = new MemoryStream(bs);
+                            picbStu.Image = (Bitmap) Image.FromStream(ms);
                     } catch (Exception) {
                         picbStu.Image = null;
                     }
@@ -389,7 +388,7 @@ namespace MelneNix
             // The WHERE clause uses the admission number passed to the constructor, not txtAdmNo.
             // Edits to that box never move the row to another key. A new student takes the box.
             Program.cmd.Parameters.AddWithValue("@AdmNumber", admno ?? txtAdmNo.Text.Trim());
-            Program.cmd.Parameters.AddWithValue("@AcdYear", Convert.ToString(Main.acdyear));
+            Program.cmd.Parameters.AddWithValue("@AcdYear", Main.acdyear);
             Program.cmd.Parameters.AddWithValue("@0", dta);
             Program.cmd.Parameters.AddWithValue("@1", adhDoc);
             Program.cmd.Parameters.AddWithValue("@2", dobDoc);
@@ -407,11 +406,11 @@ namespace MelneNix
         /// </summary>
         void pnlStudent_Paint(object sender, PaintEventArgs e){
             Panel pn = (Panel) sender;
-            int gb1=1;
-            int b1=gb1/2;
-            using (Pen pen = new Pen(Color.Silver, gb1)) {
+            int borderWidth=1;
+            int halfPenWidth=borderWidth/2;
+            using (Pen pen = new Pen(Color.Silver, borderWidth)) {
                 pen.DashStyle = DashStyle.Solid;
-                e.Graphics.DrawRectangle(pen, new Rectangle(b1, b1, pn.ClientSize.Width - gb1, pn.ClientSize.Height - gb1));
+                e.Graphics.DrawRectangle(pen, new Rectangle(halfPenWidth, halfPenWidth, pn.ClientSize.Width - borderWidth, pn.ClientSize.Height - borderWidth));
         }
     }
 

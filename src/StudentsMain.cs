@@ -13,19 +13,19 @@ namespace MelneNix
         }
         private void StudentsMain_Paint(object sender, PaintEventArgs e)
         {
-            int itemPadding = 1;
+            int borderWidth = 1;
             // Integer division makes this 0, so the border starts at the client origin.
-            int halfPading = itemPadding / 2;
-            using (Pen pen = new Pen(Color.Gainsboro, itemPadding))
+            int halfPenWidth = borderWidth / 2;
+            using (Pen pen = new Pen(Color.Gainsboro, borderWidth))
             {
                 pen.DashStyle = System.Drawing.Drawing2D.DashStyle.Dash;
                 // Dash lengths scale with pen width; at width 1 this draws 6 pixels on, 3 off.
-                float[] patern = new float[] { 6, 3 };
-                pen.DashPattern = patern;
+                float[] dashValues = new float[] { 6, 3 };
+                pen.DashPattern = dashValues;
 
                 // DrawRectangle covers width + 1 pixels, so subtracting the pen width keeps the
                 // right and bottom edges visible: 770 x 476 gives 0..769 by 0..475.
-                e.Graphics.DrawRectangle(pen, new Rectangle(halfPading, halfPading, ClientSize.Width - itemPadding, ClientSize.Height - itemPadding));
+                e.Graphics.DrawRectangle(pen, new Rectangle(halfPenWidth, halfPenWidth, ClientSize.Width - borderWidth, ClientSize.Height - borderWidth));
             }
         }
 
