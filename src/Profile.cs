@@ -42,7 +42,7 @@ namespace MelneNix
 
             PanelsBorder();
             Pass();
-            SchoolDetils();
+            SchoolDetails();
         }
 
         /// <summary>
@@ -113,7 +113,7 @@ namespace MelneNix
             Program.dtr.Close();
         }
 
-        void SchoolDetils()
+        void SchoolDetails()
         {
             Program.cmd.CommandText = "select * from schooldetails";
             Program.dtr = Program.cmd.ExecuteReader();
@@ -134,13 +134,13 @@ namespace MelneNix
                 Byte[] db = (Byte[])Program.dtr["Logo"];
                 // Leave this stream open, because GDI+ needs the source stream for the whole life
                 // of an image made by FromStream.
-                MemoryStream lmagedata = new MemoryStream(db);
-                Bitmap bmi = (Bitmap)Bitmap.FromStream(lmagedata);
+                MemoryStream imageData = new MemoryStream(db);
+                Bitmap bmi = (Bitmap)Bitmap.FromStream(imageData);
 
                 // The logo shown before is freed as the reloaded one replaces it.
                 if (picbSch.Image != null)
                     picbSch.Image.Dispose();
-                picbSch.Image = (Image)bmi;
+                picbSch.Image = bmi;
             }
             Program.dtr.Close();
         }
@@ -215,7 +215,7 @@ namespace MelneNix
             MessageBox.Show("School details saved successful.");
             
             //Reset
-            SchoolDetils();
+            SchoolDetails();
         }
 
         protected override void Dispose(bool disposing)

@@ -116,8 +116,8 @@ namespace MelneNix
         {
             // Stages the chosen student's marks in studentmarks for the printout.
             Marks();
-            MarksPrint exe = new MarksPrint();
-            exe.ShowDialog(this);
+            MarksPrint print = new MarksPrint();
+            print.ShowDialog(this);
             // ShowDialog blocks until the printout closes, so the temporary rows are available to
             // it and are deleted only afterwards.
             Program.cmd.CommandText = string.Format("Delete from studentmarks");
@@ -126,8 +126,8 @@ namespace MelneNix
 
         private void Marks()
         {
-            List<string> Marks = new List<string>();
-            List<string> Total = new List<string>();
+            List<string> examTypes = new List<string>();
+            List<string> examTotals = new List<string>();
             Program.cmd.Parameters.Clear();
             Program.cmd.Parameters.AddWithValue("@class", ddwStuClass.SelectedItem.ToString());
             Program.cmd.Parameters.AddWithValue("@acdyear", Main.acdyear);
@@ -137,20 +137,20 @@ namespace MelneNix
             {
                 if (Program.dtr.HasRows)
                 {
-                    Marks.Add(Program.dtr[0].ToString());
-                    Total.Add(Program.dtr[1].ToString());
+                    examTypes.Add(Program.dtr[0].ToString());
+                    examTotals.Add(Program.dtr[1].ToString());
                 }
             }
             Program.dtr.Close();
 
-            // Marks and Total are filled together, so index i refers to the same exam row in both
-            // lists.
-            for (int i = 0; i < Marks.Count; i++)
+            // examTypes and examTotals are filled together, so index i refers to the same exam row in
+            // both lists.
+            for (int i = 0; i < examTypes.Count; i++)
             {
-                int max = 0;
+                int subjectCount = 0;
                 Program.cmd.Parameters.Clear();
                 Program.cmd.Parameters.AddWithValue("@class", ddwStuClass.SelectedItem.ToString());
-                Program.cmd.Parameters.AddWithValue("@type", Marks[i]);
+                Program.cmd.Parameters.AddWithValue("@type", examTypes[i]);
                 Program.cmd.Parameters.AddWithValue("@stuname", ddwStudent.SelectedItem.ToString());
                 Program.cmd.Parameters.AddWithValue("@acdyear", Main.acdyear);
                 Program.cmd.CommandText = "Select count(*) from marks where class=@class and type=@type and stuname=@stuname and acdyear = @acdyear";
@@ -158,13 +158,13 @@ namespace MelneNix
                 while (Program.dtr.Read())
                 {
                     if (Program.dtr.HasRows)
-                        max = int.Parse(Program.dtr[0].ToString());
+                        subjectCount = int.Parse(Program.dtr[0].ToString());
                 }
                 Program.dtr.Close();
                 string s = null, m = null, sub = null, mrk = null, grd = null;
-                int to = 0;
+                int obtained = 0;
                 // An exam type with no marks for this student adds no row to studentmarks.
-                if (max > 0)
+                if (subjectCount > 0)
                 {
                     List<string> subjectNames = new List<string>();
                     List<string> subjectMarks = new List<string>();
@@ -182,7 +182,7 @@ namespace MelneNix
                             subjectMarks.Add(Convert.ToString(Program.dtr[1]));
                             // The obtained total sums every subject mark. int.Parse throws if a
                             // stored mark is not a whole number.
-                            to += int.Parse(Program.dtr[1].ToString());
+                            obtained += int.Parse(Program.dtr[1].ToString());
                             // Each row overwrites the grade, so the one stored comes from the last
                             // row read.
                             grd = Program.dtr[2].ToString();
@@ -191,7 +191,7 @@ namespace MelneNix
                     Program.dtr.Close();
                     // Columns are numbered from 1 (sub1, mrk1), while parameters are numbered from
                     // 0 (@s0, @m0). Position k pairs column k+1 with parameter k.
-                    for (int j = 1; j < max + 1; j++)
+                    for (int j = 1; j < subjectCount + 1; j++)
                     {
                         sub += "sub" + j + ",";
                         mrk += "mrk" + j + ",";
@@ -200,20 +200,20 @@ namespace MelneNix
                     // Parameters are rebuilt because the insert uses a different set than the
                     // select. @class, @stuname and @acdyear are not referenced here.
                     Program.cmd.Parameters.Clear();
-                    Program.cmd.Parameters.AddWithValue("@type", Marks[i]);
+                    Program.cmd.Parameters.AddWithValue("@type", examTypes[i]);
                     for (int k = 0; k < subjectNames.Count; k++)
                     {
                         Program.cmd.Parameters.AddWithValue("@s" + k, subjectNames[k]);
                         Program.cmd.Parameters.AddWithValue("@m" + k, subjectMarks[k]);
                     }
-                    Program.cmd.Parameters.AddWithValue("@obtained", to.ToString());
-                    Program.cmd.Parameters.AddWithValue("@total", Total[i]);
+                    Program.cmd.Parameters.AddWithValue("@obtained", obtained.ToString());
+                    Program.cmd.Parameters.AddWithValue("@total", examTotals[i]);
                     Program.cmd.Parameters.AddWithValue("@grade", grd);
-                    // The fragments end in commas, so this string contains ",,". For max = 2 it is
-                    // "type,sub1,sub2,,mrk1,mrk2,obtained…" and
+                    // The fragments end in commas, so this string contains ",,". For subjectCount = 2
+                    // it is "type,sub1,sub2,,mrk1,mrk2,obtained…" and
                     // "@type,@s0,@s1,,@m0,@m1,,@obtained…". Replace collapses each ",," to one
-                    // comma. This only holds if max equals the number of rows read, so column and
-                    // placeholder counts match.
+                    // comma. This only holds if subjectCount equals the number of rows read, so
+                    // column and placeholder counts match.
                     string q = "Insert into studentmarks(type," + sub + "," + mrk + "obtained,total,grade) values(@type," + s + "," + m + ",@obtained,@total,@grade)";
                     Program.cmd.CommandText = q.Replace(",,", ",");
                     Program.cmd.ExecuteNonQuery();

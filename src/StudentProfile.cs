@@ -71,7 +71,7 @@ namespace MelneNix
         {
             string dte = null;
             int day = 0, mnth = 0, yr = 0;
-            double dayf, dayText; int dayDiff;
+            double today, birthDate; int age;
             foreach (DataGridViewRow rows in rgvRecords.Rows)
             {
                 try
@@ -86,10 +86,10 @@ namespace MelneNix
                     // 14.0096 gives 14.
                     // They are doubles read with a point in any culture; a float cannot tell two
                     // adjacent days apart.
-                    dayf = double.Parse(DateTime.Now.ToString("yyyy.MMdd"), CultureInfo.InvariantCulture);
-                    dayText = double.Parse(new DateTime(yr, mnth, day).ToString("yyyy.MMdd"), CultureInfo.InvariantCulture);
-                    dayDiff = (int)(dayf - dayText);
-                    rows.Cells["Age"].Value = dayDiff.ToString();
+                    today = double.Parse(DateTime.Now.ToString("yyyy.MMdd"), CultureInfo.InvariantCulture);
+                    birthDate = double.Parse(new DateTime(yr, mnth, day).ToString("yyyy.MMdd"), CultureInfo.InvariantCulture);
+                    age = (int)(today - birthDate);
+                    rows.Cells["Age"].Value = age.ToString();
                 }
                 catch (Exception)
                 {

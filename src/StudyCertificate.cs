@@ -132,14 +132,14 @@ namespace MelneNix
             if (ddwStuClass.SelectedIndex >= 0 && ddwStudent.SelectedIndex >= 0 && !String.IsNullOrWhiteSpace(txtClasses.Text) && txtAcdYear.MaskCompleted && ddwSatisfied.SelectedIndex >= 0 && !String.IsNullOrWhiteSpace(txtPlace.Text))
             {
                 // The birth date is split by position, so dob must be at least ten characters
-                // long, with a two-digit day and month first. For example, "25/12/2009" gives sum
-                // "25", sp "12" and dum "2009".
-                string sum = dob.Remove(2);
-                string sp = dob.Remove(0, 3).Remove(2, 5);
-                string dum = dob.Remove(0, 6);
+                // long, with a two-digit day and month first. For example, "25/12/2009" gives day
+                // "25", month "12" and year "2009".
+                string day = dob.Remove(2);
+                string month = dob.Remove(0, 3).Remove(2, 5);
+                string year = dob.Remove(0, 6);
                 // The pieces are rejoined month first as "12/25/2009", and DateTime.Parse reads
                 // that in the invariant culture's month-first order, whatever the machine's.
-                dwrd = DateToText(DateTime.Parse(sp + "/" + sum + "/" + dum, CultureInfo.InvariantCulture), false, true);
+                dwrd = DateToText(DateTime.Parse(month + "/" + day + "/" + year, CultureInfo.InvariantCulture), false, true);
 
                 byte[] data = null;
                 string name = null;
