@@ -129,8 +129,6 @@ namespace MelneNix
             ds = new DataSet();
             da.Fill(ds, "studentsrecords");
 
-            var bs = new BindingSource();
-            bs.DataSource = dt;
             // dt is the table that UpdateDocuments hands to da.Update. It must be the same table
             // the grid is bound to, so that edits made through the grid mark its rows as modified.
             dt = ds.Tables["studentsrecords"];
@@ -303,10 +301,9 @@ namespace MelneNix
             // A document cell with no scan yet (DBNull) has nothing to print.
             if (dgvStudents.CurrentRow.Index >= 0 && dgvStudents.CurrentCell.ColumnIndex > 1 && dgvStudents.CurrentCell.Value is byte[])
             {
-                byte[] data = new Byte[0];
                 // The cell must hold image bytes. The first two columns hold text and are excluded
                 // by the index test above.
-                data = (byte[])(dgvStudents.CurrentRow.Cells[dgvStudents.CurrentCell.ColumnIndex].Value);
+                byte[] data = (byte[])(dgvStudents.CurrentRow.Cells[dgvStudents.CurrentCell.ColumnIndex].Value);
                 MemoryStream ms = new MemoryStream(data);
                 Bitmap bm = new Bitmap(ms);
                 string savepath = @"C:\StudentRecords\Docs\";
@@ -328,8 +325,7 @@ namespace MelneNix
 
         private void PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
-            byte[] data = new Byte[0];
-            data = (byte[])(dgvStudents.CurrentRow.Cells[dgvStudents.CurrentCell.ColumnIndex].Value);
+            byte[] data = (byte[])(dgvStudents.CurrentRow.Cells[dgvStudents.CurrentCell.ColumnIndex].Value);
             MemoryStream ms = new MemoryStream(data);
             Bitmap bm = new Bitmap(ms);
                 // The image is stretched to fill the page's margin bounds without keeping its

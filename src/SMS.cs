@@ -521,7 +521,7 @@ namespace MelneNix
                                 System.IO.Stream stream = response.GetResponseStream();
                                 System.IO.StreamReader sr = new System.IO.StreamReader(stream);
 
-                                String Result = sr.ReadToEnd();
+                                sr.ReadToEnd();
                                 response.Close();
 
                                 Program.cmd.Parameters.Clear();
@@ -563,7 +563,7 @@ namespace MelneNix
                             System.IO.Stream stream = response.GetResponseStream();
                             System.IO.StreamReader sr = new System.IO.StreamReader(stream);
 
-                            String Result = sr.ReadToEnd();
+                            sr.ReadToEnd();
                             response.Close();
 
                             Program.cmd.Parameters.Clear();

@@ -164,7 +164,7 @@ namespace MelneNix
             this.rgvRecords.Size = new System.Drawing.Size(715, 382);
             this.rgvRecords.TabIndex = 34;
             this.rgvRecords.TabStop = false;
-            this.rgvRecords.Paint += new System.Windows.Forms.PaintEventHandler(this.dgvStudents_Paint);
+            this.rgvRecords.Paint += new System.Windows.Forms.PaintEventHandler(this.rgvRecords_Paint);
             // 
             // StudentFeeRecord
             // 

@@ -83,7 +83,7 @@ namespace MelneNix
                 e.Graphics.DrawRectangle(p, new System.Drawing.Rectangle(halfPenWidth, halfPenWidth, ClientSize.Width - penWidth, ClientSize.Height - penWidth));
             }
         }
-        private void dgvStudents_Paint(object sender, PaintEventArgs e)
+        private void rgvRecords_Paint(object sender, PaintEventArgs e)
         {
             DataGridView d = (DataGridView)sender;
             int penWidth = 1;

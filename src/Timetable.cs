@@ -106,7 +106,7 @@ namespace MelneNix
                 var param = Program.cmd.CreateParameter();
                 param.ParameterName = "@p" + i;
                 // Parameter values cannot be a C# null, so null is turned into a database NULL.
-                param.Value = values[i] ?? (object)DBNull.Value;
+                param.Value = values[i] ?? DBNull.Value;
                 Program.cmd.Parameters.Add(param);
             }
         }
